@@ -1,0 +1,84 @@
+#!/bin/bash
+# Builds and runs the project under Mono (see README.md).
+#   ./build.sh        build the native stand-ins and every project below into out/
+#   ./build.sh test   build, then run every tests/*/ xunit assembly (exits non-zero when a test fails)
+#   ./build.sh fw4    start FW4 from out/ with its stand-ins
+#   ./build.sh ce99   start CE99 from out/ with its stand-ins
+set -e
+ROOT=$(cd "$(dirname "$0")" && pwd)
+OUT=$ROOT/out
+
+# Projects built by `dotnet build`, in this order (one per line).
+PROJECTS="
+002_FirmwareWriting/FW4.csproj
+stubs/C1.Win.C1FlexGrid/C1.Win.C1FlexGrid.csproj
+"
+
+XUNIT_CONSOLE=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+
+build() {
+	mkdir -p "$OUT"
+	cc -shared -fPIC -O2 -Wall -o "$OUT/libwinstub.so" "$ROOT/stubs/win32/winstub.c"
+	for p in $PROJECTS; do
+		dotnet build "$ROOT/$p" -nologo -v q -clp:ErrorsOnly
+	done
+}
+
+# Runs a command on the X display, or on a new Xvfb when there is none.
+with_display() {
+	if [ -n "$DISPLAY" ]; then
+		"$@"
+	else
+		xvfb-run -a -s "-screen 0 1280x1024x24" "$@"
+	fi
+}
+
+# What the stand-ins need: Windows paths mapped, a registry listing the ports present here.
+stand_in_env() {
+	export MONO_IOMAP=all
+	export MONO_REGISTRY_PATH=$OUT/registry
+	rm -rf "$MONO_REGISTRY_PATH"
+	"$ROOT/stubs/registry/fixture.sh" "$MONO_REGISTRY_PATH" "$@"
+}
+
+# Each tests/NAME/NAME.csproj builds NAME.dll into out/ (beside the exes, their configs and the stubs).
+run_tests() {
+	local passed=0 failed=0 rc=0 proj dll p f
+	for proj in "$ROOT"/tests/*/*.csproj; do
+		dotnet build "$proj" -nologo -v q -clp:ErrorsOnly
+		dll=$OUT/$(basename "$proj" .csproj).dll
+		(cd "$OUT" && with_display mono "$XUNIT_CONSOLE" "$dll" -noshadow -noappdomain -parallel none -xml "$dll.xml") || rc=1
+		p=$(sed -n 's/.*<assembly [^>]* passed="\([0-9]*\)".*/\1/p' "$dll.xml" 2>/dev/null)
+		f=$(sed -n 's/.*<assembly [^>]* failed="\([0-9]*\)".*/\1/p' "$dll.xml" 2>/dev/null)
+		passed=$((passed + ${p:-0})); failed=$((failed + ${f:-0}))
+	done
+	echo "$passed passed, $failed failed"
+	[ "$rc" = 0 ] && [ "$failed" = 0 ]
+}
+
+case "$1" in
+"")
+	build
+	;;
+test)
+	build
+	stand_in_env
+	run_tests
+	;;
+fw4)
+	build
+	stand_in_env COM3
+	export SETUPAPI_FRIENDLYNAMES='USB Serial Port FIF-12 (COM3)'
+	cd "$OUT"
+	with_display mono FW4.exe
+	;;
+ce99)
+	# CE99: to be filled in once CE99 builds (start CE99.exe from out/ with its stand-ins).
+	echo "CE99 does not build yet" >&2
+	exit 1
+	;;
+*)
+	echo "usage: $0 [test|fw4|ce99]" >&2
+	exit 2
+	;;
+esac
