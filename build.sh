@@ -12,6 +12,7 @@ OUT=$ROOT/out
 PROJECTS="
 002_FirmwareWriting/FW4.csproj
 stubs/C1.Win.C1FlexGrid/C1.Win.C1FlexGrid.csproj
+stubs/radio/RadioStub.csproj
 "
 
 XUNIT_CONSOLE=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
@@ -19,6 +20,7 @@ XUNIT_CONSOLE=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.
 build() {
 	mkdir -p "$OUT"
 	cc -shared -fPIC -O2 -Wall -o "$OUT/libwinstub.so" "$ROOT/stubs/win32/winstub.c"
+	cc -shared -fPIC -O2 -Wall -o "$OUT/libptyshim.so" "$ROOT/stubs/serial/ptyshim.c" -ldl
 	for p in $PROJECTS; do
 		dotnet build "$ROOT/$p" -nologo -v q -clp:ErrorsOnly
 	done
@@ -37,6 +39,8 @@ with_display() {
 stand_in_env() {
 	export MONO_IOMAP=all
 	export MONO_REGISTRY_PATH=$OUT/registry
+	export LD_PRELOAD=$OUT/libptyshim.so
+	export MONO_HELP_VIEWER=$ROOT/stubs/help/helpviewer.sh
 	rm -rf "$MONO_REGISTRY_PATH"
 	"$ROOT/stubs/registry/fixture.sh" "$MONO_REGISTRY_PATH" "$@"
 }
@@ -70,6 +74,9 @@ fw4)
 	stand_in_env COM3
 	export SETUPAPI_FRIENDLYNAMES='USB Serial Port FIF-12 (COM3)'
 	cd "$OUT"
+	# The radio stand-in on ./COM3; options from $RADIO, e.g. RADIO='--version 2.10 --battery 70'.
+	mono RadioStub.exe --port COM3 --image radio.c99 --flash flash.bin $RADIO &
+	trap "kill $!; rm -f COM3" EXIT
 	with_display mono FW4.exe
 	;;
 ce99)
