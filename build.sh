@@ -12,6 +12,7 @@ OUT=$ROOT/out
 PROJECTS="
 002_FirmwareWriting/FW4.csproj
 stubs/C1.Win.C1FlexGrid/C1.Win.C1FlexGrid.csproj
+stubs/Infragistics.Win/Infragistics.Win.csproj
 stubs/radio/RadioStub.csproj
 "
 
