@@ -44,6 +44,8 @@ stand_in_env() {
 	export MONO_HELP_VIEWER=$ROOT/stubs/help/helpviewer.sh
 	rm -rf "$MONO_REGISTRY_PATH"
 	"$ROOT/stubs/registry/fixture.sh" "$MONO_REGISTRY_PATH" "$@"
+	# The printer: a CUPS queue PDF, the default, that writes each print job as a PDF into out/PDF.
+	"$ROOT/stubs/printer/cups-pdf.sh" "$OUT/PDF"
 }
 
 # Each tests/NAME/NAME.csproj builds NAME.dll into out/ (beside the exes, their configs and the stubs).
