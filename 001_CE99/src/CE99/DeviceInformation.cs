@@ -154,7 +154,7 @@ namespace CE99
 
         private bool m_bWin98 = false;	//Win98/ME偱僗儔僀僪曄峏偟側偄
 
-        public CELogging m_clsLogging;
+        public FWLogging m_clsLogging;
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -274,7 +274,7 @@ namespace CE99
         {
             InitializeComponent();
             m_iEventID = a_iID;
-            m_clsLogging = new CELogging("upDownload");
+            m_clsLogging = new FWLogging("upDownload");
         }
 
         private void upDownload_Load(object sender, EventArgs e)

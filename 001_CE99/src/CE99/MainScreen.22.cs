@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Globalization;
 
 
-using MatchClass;
 
 
 namespace CE99

@@ -343,7 +343,7 @@ namespace CE99
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = "频率调整";
+            this.Text = "频率校准";
             this.Load += new System.EventHandler(this.freqAlignment_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frequencyAlignment_FormClosing);
             this.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.frequencyAlignment_PreviewKeyDown);

@@ -425,7 +425,7 @@ namespace CE99
 			//ヘルプファイル取得
 			Assembly asm = Assembly.GetEntryAssembly();
 			path = asm.Location;
-			path = path.Remove(path.LastIndexOf("\\"));
+			path = path.Remove(path.LastIndexOfAny(new char[] { '\\', '/' }));
 			path += CST_HELPFILE_NAME;
 			//ヘルプファイル表示
 			Help.ShowHelp(this, path, keyword);
@@ -441,7 +441,7 @@ namespace CE99
 			// the executable's own backslash.
 			path  = "mk:@MSITStore:";
 			path += asm.Location;
-			path = path.Remove(path.LastIndexOf("\\"));
+			path = path.Remove(path.LastIndexOfAny(new char[] { '\\', '/' }));
 			path += CST_HELPFILE_NAME;
 			//ヘルプファイル表示
 			topicsBrowser.Url = new Uri(getToipcUri(path,keyword));

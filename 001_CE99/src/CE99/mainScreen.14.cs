@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinDock;
 using System.Globalization;
-using DataManager;
 using CommonDialogs;
 using System.Threading;
 using System.Timers;

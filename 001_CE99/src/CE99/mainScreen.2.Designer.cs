@@ -4,7 +4,6 @@ namespace CE99 {
     using System.IO.Ports;
     using System.Resources;
     using System.Windows.Forms;
-    using Util;
     using CE99.Properties;
     using System.Drawing.Text;
 

@@ -7,16 +7,9 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 
-using CloneEditor;
-using CloneEditor.Common.MsgBox;
-using CloneEditor.CE99.IO;
 using CloneEditor.CE99.IO.OBJECT;
 using CloneEditor.CE99.COMMON.OBJECT;
-using CloneEditor.CE99.COMMON.FUNC;
 using CloneEditor.CE99.COMMON;
-using CloneEditor.CE99.IO.OBJECT.PARSE;
-using CloneEditor.CE99.IO.OBJECT.CONV;
-using CloneEditor.CE99.IO.UTIL;
 using Infragistics.Win.UltraWinDock;
 
 namespace CE99
@@ -787,7 +780,7 @@ namespace CE99
             m_Graphics = this.CreateGraphics();
             this.m_formDpi = this.m_Graphics.DpiX;
             // The zoom is the screen DPI relative to 96, for example 120 DPI gives 1.25.
-            this.m_fZoom = this.m_formDpi / 96f;
+            m_fZoom = this.m_formDpi / 96f;
         }
         /// <summary>
         /// ProgressBarを進めます

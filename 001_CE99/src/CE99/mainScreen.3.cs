@@ -185,7 +185,7 @@ namespace CE99
 
                 editFileName = openFileDialogObj.FileName;
                 // Takes the folder part of the chosen path so the next Open starts there.
-                this.F_openfilePath = editFileName.Substring(0, editFileName.LastIndexOf("\\"));
+                this.F_openfilePath = editFileName.Substring(0, editFileName.LastIndexOfAny(new char[] { '\\', '/' }));
                 this.LastFilePath = this.F_openfilePath;
                 channelSettingForm.m_ceRomDataObj.ReadFile(editFileName);
                 // The file is expanded after ReadFile here, which the New and recent-file paths do
@@ -678,7 +678,7 @@ namespace CE99
                 m_blToneParam_NoSaveChangeFlg = false;
                 m_blToneEncode_NoSaveChangeFlg = false;
                 string filePath = saveFileDialogObj.FileName;
-                LastFilePath = filePath.Substring(0, filePath.LastIndexOf(@"\"));
+                LastFilePath = filePath.Substring(0, filePath.LastIndexOfAny(new char[] { '\\', '/' }));
                 // The grid must be copied into the data before WriteFile, otherwise edits still in
                 // the grid are not saved.
                 fromGridtoData();

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Collections.Specialized;	// HybridDictionary的using宣言
 using Microsoft.Win32;					// RegistryKey的using宣言
-using CE99.Resource;
 using Infragistics.Win;
 using C1.Win.C1FlexGrid;
 

@@ -12,7 +12,7 @@ namespace CE99
     /// the single transmit/receive state, either "接收" or "发射". The click, key and ValueChanged
     /// handlers and the pressTimer worker thread all branch on it, so it must hold exactly one of
     /// these two strings. The form's Text compared with "最大频偏(宽带)校准" selects wide band. Any other
-    /// title, including the designer default, takes the narrow branches.
+    /// title takes the narrow branches.
     /// </summary>
     public class maxDevAlignment : Form
     {
@@ -3339,7 +3339,7 @@ namespace CE99
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = "最大频偏(宽带)调整";
+            this.Text = "最大频偏(宽带)校准";
             this.Load += new System.EventHandler(this.maxDevAlignment_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.maxDevAlignment_FormClosing);
             this.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.maxDevAlignment_PreviewKeyDown);

@@ -66,7 +66,7 @@ namespace CECommunication
 		public string thePassword = "";
 		public int m_CEOptionMode = (int)CECommunicationEvent.DERLERMODEFLAG;
 
-		private CELogging m_clsLogging = null;		// ログファイル出力クラスのインスタンス
+		private FWLogging m_clsLogging = null;		// ログファイル出力クラスのインスタンス
 
 		#region コンストラクタ
 		public CECommunicationEvent(int a_iID)
@@ -75,7 +75,7 @@ namespace CECommunication
 			
 			m_iEventID = a_iID;
 			
-			m_clsLogging = new CELogging("CECommEvent");		// ログファイル出力クラスのインスタンス生成
+			m_clsLogging = new FWLogging("CECommEvent");		// ログファイル出力クラスのインスタンス生成
 		}
 
 		#endregion
