@@ -14,11 +14,8 @@ namespace CE99
 		#region 5トーンテーブル設定
 
 		/// <summary>
-		/// Period and repeat-gap bytes of the twelve tone formats sit in pairs from 816; the fifteen
-		/// user tones (digits 0 to E) are 16-bit values from 840.
+		/// The repeat gap is stored in 2.5 ms steps (fiveToneTable_Validate keeps row 18 on them).
 		/// </summary>
-		private const int FIVETONETABLE_PERIOD_ADDR = 816;
-		private const int FIVETONETABLE_USERTONE_ADDR = 840;
 		private const double FIVETONETABLE_GAP_STEP = 2.5;
 
 		/// <summary>
@@ -100,8 +97,9 @@ namespace CE99
 		}
 
 		/// <summary>
-		/// Row 17 holds the period in ms (one byte), row 18 the repeat gap in 2.5 ms steps, one
-		/// pair per format column; the user column also shows the fifteen user tones in Hz.
+		/// Row 17 holds the period in ms and row 18 the repeat gap, one byte pair per format column
+		/// from CSTI_5TONE_ZVEI1_ADDR; the user column also shows the fifteen 16-bit user tones (Hz)
+		/// from CSTI_5TONE_USERTONE0_ADDR.
 		/// </summary>
 		private void fiveToneTable_LoadData()
 		{
@@ -116,16 +114,16 @@ namespace CE99
 			{
 				nCol = (int)FIVETONETABLE_COL.ZVEI1 + i;
 
-				nData = this.channelSettingForm.m_ceRomDataObj.GetFlashData(FIVETONETABLE_PERIOD_ADDR + 2 * i, 0, 8);
+				nData = this.channelSettingForm.m_ceRomDataObj.GetFlashData(CEDef.CSTI_5TONE_ZVEI1_ADDR + 2 * i, 0, 8);
 				iFlexGrid[(int)FIVETONETABLE_ROW.ROWTONE, nCol] = nData.ToString("###0");
 
-				nData = this.channelSettingForm.m_ceRomDataObj.GetFlashData(FIVETONETABLE_PERIOD_ADDR + 2 * i + 1, 0, 8);
+				nData = this.channelSettingForm.m_ceRomDataObj.GetFlashData(CEDef.CSTI_5TONE_ZVEI1_ADDR + 2 * i + 1, 0, 8);
 				iFlexGrid[(int)FIVETONETABLE_ROW.ROWGAP, nCol] = (nData * FIVETONETABLE_GAP_STEP).ToString("##0.0");
 			}
 
 			for (i = 0; i < (int)FIVETONETABLE_ROW.ROWTONE - (int)FIVETONETABLE_ROW.ROW0; i++)
 			{
-				nData = this.channelSettingForm.m_ceRomDataObj.Get2byteFlashData(FIVETONETABLE_USERTONE_ADDR + 2 * i, 0, 16);
+				nData = this.channelSettingForm.m_ceRomDataObj.Get2byteFlashData(CEDef.CSTI_5TONE_USERTONE0_ADDR + 2 * i, 0, 16);
 				iFlexGrid[(int)FIVETONETABLE_ROW.ROW0 + i, (int)FIVETONETABLE_COL.USER] = nData.ToString("###0");
 			}
 		}
@@ -148,16 +146,16 @@ namespace CE99
 				nCol = (int)FIVETONETABLE_COL.ZVEI1 + i;
 
 				dData = fiveToneTable_GetCellValue((int)FIVETONETABLE_ROW.ROWTONE, nCol);
-				this.channelSettingForm.m_ceRomDataObj.SetFlashData(FIVETONETABLE_PERIOD_ADDR + 2 * i, 0, 8, (byte)dData);
+				this.channelSettingForm.m_ceRomDataObj.SetFlashData(CEDef.CSTI_5TONE_ZVEI1_ADDR + 2 * i, 0, 8, (byte)dData);
 
 				dData = fiveToneTable_GetCellValue((int)FIVETONETABLE_ROW.ROWGAP, nCol);
-				this.channelSettingForm.m_ceRomDataObj.SetFlashData(FIVETONETABLE_PERIOD_ADDR + 2 * i + 1, 0, 8, (byte)(dData / FIVETONETABLE_GAP_STEP));
+				this.channelSettingForm.m_ceRomDataObj.SetFlashData(CEDef.CSTI_5TONE_ZVEI1_ADDR + 2 * i + 1, 0, 8, (byte)(dData / FIVETONETABLE_GAP_STEP));
 			}
 
 			for (i = 0; i < (int)FIVETONETABLE_ROW.ROWTONE - (int)FIVETONETABLE_ROW.ROW0; i++)
 			{
 				dData = fiveToneTable_GetCellValue((int)FIVETONETABLE_ROW.ROW0 + i, (int)FIVETONETABLE_COL.USER);
-				this.channelSettingForm.m_ceRomDataObj.Set2byteFlashData(FIVETONETABLE_USERTONE_ADDR + 2 * i, 0, 16, (UInt16)dData);
+				this.channelSettingForm.m_ceRomDataObj.Set2byteFlashData(CEDef.CSTI_5TONE_USERTONE0_ADDR + 2 * i, 0, 16, (UInt16)dData);
 			}
 		}
 
