@@ -69,15 +69,16 @@ namespace CE99
                 appendNameValue(sb, OUTPUT_FIVETONE_START);
                 sb.Append("\n" + TONE5_TABLE_TITLE + "\n");
                 appendNameValue(sb, OUTPUT_TONE5_TABLE);
+                m_drawSig5Text = sb.ToString();
+
+                //5音系统、解码、编码（宽的列表，放在一页的左栏）
+                sb = new StringBuilder();
+                sb.Append(TITLE_5TONEDATA + "\n");
                 appendTable(sb, OUTPUT_TONE5_SYSTEM, new string[] { TONE5_SYSTEM_TITLE, TONE5_SYSTEM_HEAD_0, TONE5_SYSTEM_HEAD_1, TONE5_SYSTEM_HEAD_2 },
                     new int[] { TONE5_SYSTEM_SPACE_1, TONE5_SYSTEM_SPACE_2, TONE5_SYSTEM_SPACE_3, TONE5_SYSTEM_SPACE_4, TONE5_SYSTEM_SPACE_5,
                         TONE5_SYSTEM_SPACE_6, TONE5_SYSTEM_SPACE_7, TONE5_SYSTEM_SPACE_8, TONE5_SYSTEM_SPACE_9, TONE5_SYSTEM_SPACE_10,
                         TONE5_SYSTEM_SPACE_11, TONE5_SYSTEM_SPACE_12, TONE5_SYSTEM_SPACE_13, TONE5_SYSTEM_SPACE_14, TONE5_SYSTEM_SPACE_15,
                         TONE5_SYSTEM_SPACE_16, TONE5_SYSTEM_SPACE_17, TONE5_SYSTEM_SPACE_18, TONE5_SYSTEM_SPACE_19 });
-                m_drawSig5Text = sb.ToString();
-
-                sb = new StringBuilder();
-                sb.Append(TITLE_5TONEDATA + "\n");
                 appendTable(sb, OUTPUT_TONE5_DEC, new string[] { TONE5_DEC_TITLE, TONE5_DEC_HEAD_0, TONE5_DEC_HEAD_1, TONE5_DEC_HEAD_2 },
                     new int[] { TONE5_DEC_SPACE_1, TONE5_DEC_SPACE_2, TONE5_DEC_SPACE_3, TONE5_DEC_SPACE_4, TONE5_DEC_SPACE_5, TONE5_DEC_SPACE_6,
                         TONE5_DEC_SPACE_7, TONE5_DEC_SPACE_8, TONE5_DEC_SPACE_9, TONE5_DEC_SPACE_10, TONE5_DEC_SPACE_11, TONE5_DEC_SPACE_12 });

@@ -391,7 +391,7 @@ namespace CE99
             e.Graphics.DrawLine(new Pen(Color.Black, 1f), e.PageBounds.Left + x, y, e.PageBounds.Right - x , y);
             y+=(int)m_drawFnt.GetHeight(e.Graphics);
             // From here lonFirst holds the y where the second column starts, one line below the
-            // rule. Each column's x and y are taken from it.
+            // rule. Each column's y is taken from it.
             lonFirst = y + (int)m_drawFnt.GetHeight(e.Graphics);
             if (m_chPrint == false && m_sigPrint == false && m_sig5Print == false && m_sig5Print2 == false)
             {
@@ -411,7 +411,7 @@ namespace CE99
                 
                     // Text left over continues in a second column on the same page, from the same
                     // position.
-                    x = lonFirst;
+                    x = widthNow + rectMargin.Left / 2;
                     y = lonFirst + 0;
                     m_drawPos = textPrintDraw_output(sender, e, x, y, m_drawText, m_drawPos);
                     if(m_drawPos==0)
@@ -455,7 +455,7 @@ namespace CE99
                 {
                     e.HasMorePages = true;
                 
-                    x = lonFirst;
+                    x = widthNow + rectMargin.Left / 2;
                     y = lonFirst + 0;
                     m_drawSigPos = textPrintDraw_output(sender, e, x, y, m_drawSigText, m_drawSigPos);
                     if (m_drawSigPos == 0)
@@ -498,7 +498,7 @@ namespace CE99
                 {
                     e.HasMorePages = true;
 
-                    x = lonFirst;
+                    x = widthNow + rectMargin.Left / 2;
                     y = lonFirst + 0;
                     m_drawSig5Pos = textPrintDraw_output(sender, e, x, y, m_drawSig5Text, m_drawSig5Pos);
                     if (m_drawSig5Pos == 0)
@@ -534,7 +534,7 @@ namespace CE99
                 {
                     e.HasMorePages = true;
 
-                    x = lonFirst;
+                    x = widthNow + rectMargin.Left / 2;
                     y = lonFirst + 0;
                     m_drawSig5Pos2 = textPrintDraw_output(sender, e, x, y, m_drawSig5Text2, m_drawSig5Pos2);
                     if (m_drawSig5Pos2 == 0)

@@ -124,7 +124,6 @@ namespace CloneEditor.CE99.Forms
 			fileDataForm = new fileData();
 			fileDataForm.VisibleChanged += new EventHandler(fileDataForm_VisibleChanged);
 
-			checkBoxReflection();
 			enableDisableReflection();
 		}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
+using CEDef = global::CE99.CEDef;
 
 namespace CloneEditor.CE99.Forms
 {
@@ -11,10 +12,6 @@ namespace CloneEditor.CE99.Forms
 	/// </summary>
 	public class fileData : Form
 	{
-		private const int CSTI_FILEDATAGRID_ROWNUM = 50;		// Rowの個数
-		private const int CSTI_FILEDATAGRID_5T_ROWNUM = 72;		// 5Tone用Rowの個数
-		private const int CSTI_FILEDATAGRID_COLNUM = 17;		// Colの個数
-
 		/// <summary>
 		/// ファイルデータGrid (50×17、5Tone時は72×17)
 		/// </summary>
@@ -48,7 +45,7 @@ namespace CloneEditor.CE99.Forms
 			// 
 			// fileData
 			// 
-			this.ClientSize = new System.Drawing.Size(491, 500);
+			this.ClientSize = new System.Drawing.Size(CEDef.CSTI_FILEDATAGRID_WIDTH, CEDef.CSTI_FILEDATAGRID_HEIGHT);
 			this.Controls.Add(this.fileDataGrid);
 			this.MaximizeBox = false;
 			this.Name = "fileData";
@@ -67,14 +64,14 @@ namespace CloneEditor.CE99.Forms
 		{
 			int i;
 
-			fileDataGrid.Rows.Count = a_blFifTone ? CSTI_FILEDATAGRID_5T_ROWNUM : CSTI_FILEDATAGRID_ROWNUM;
-			for (i = 1; i < CSTI_FILEDATAGRID_COLNUM; i++)
+			fileDataGrid.Rows.Count = a_blFifTone ? CEDef.CSTI_FILEDATAGRID_5T_ROWNUM : CEDef.CSTI_FILEDATAGRID_ROWNUM;
+			for (i = 1; i < CEDef.CSTI_FILEDATAGRID_COLNUM; i++)
 			{
 				fileDataGrid[0, i] = (i - 1).ToString("X1");
 			}
 			for (i = 1; i < fileDataGrid.Rows.Count; i++)
 			{
-				fileDataGrid[i, 0] = ((i - 1) * 16).ToString("X4") + "h";
+				fileDataGrid[i, 0] = ((i - 1) * 16).ToString("X4") + CEDef.CSTSTR_FLASHADDR_TAIL;
 			}
 		}
 
