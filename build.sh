@@ -14,6 +14,7 @@ PROJECTS="
 stubs/C1.Win.C1FlexGrid/C1.Win.C1FlexGrid.csproj
 stubs/Infragistics.Win/Infragistics.Win.csproj
 stubs/radio/RadioStub.csproj
+001_CE99/CE99.csproj
 "
 
 XUNIT_CONSOLE=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
@@ -83,9 +84,15 @@ fw4)
 	with_display mono FW4.exe
 	;;
 ce99)
-	# CE99: to be filled in once CE99 builds (start CE99.exe from out/ with its stand-ins).
-	echo "CE99 does not build yet" >&2
-	exit 1
+	build
+	stand_in_env COM3
+	export SETUPAPI_FRIENDLYNAMES='USB Serial Port FIF-12 (COM3)'
+	cd "$OUT"
+	# The radio stand-in on ./COM3, as for fw4; a radio without an image gets the 400-450 MHz band template.
+	[ -e radio.c99 ] || cp defaultua.c99 radio.c99
+	mono RadioStub.exe --port COM3 --image radio.c99 --flash flash.bin $RADIO &
+	trap "kill $!; rm -f COM3" EXIT
+	with_display mono CE99.exe
 	;;
 *)
 	echo "usage: $0 [test|fw4|ce99]" >&2

@@ -1,0 +1,202 @@
+// Jobs C-15…C-24: the channel grid form, joined to mainScreen as mainScreen_Load joins it.
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CE99;
+using CloneEditor.CE99.Forms;
+using Xunit;
+
+namespace CE99.Tests
+{
+	public class ChannelGridTests : IDisposable
+	{
+		private const int ROW_CH1 = 2, ROW_CH2 = 3, ROW_CH3 = 4, COL_RX = 3;
+		private readonly mainScreen m_main;
+		private readonly channelSetting m_cs;
+
+		// As Program.Main rebuilds the window: the image is handed in, then Load joins the grid form.
+		public ChannelGridTests()
+		{
+			m_main = new mainScreen(true);
+			m_cs = m_main.channelSettingForm;
+			m_cs.m_ceRomDataObj.ReadFile(Path.Combine(Path.GetDirectoryName(typeof(mainScreen).Assembly.Location), "defaultvc.c99"));
+			m_main.Show();
+		}
+
+		// Hidden, the window's watch thread ends once its pending Invoke has run.
+		public void Dispose()
+		{
+			m_main.Hide();
+			for (int i = 0; i < 5; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(100);
+			}
+			m_main.Dispose();
+		}
+
+		private static void Key(Control a_ctl, Keys a_key)
+		{
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(a_ctl, new object[] { new KeyEventArgs(a_key) });
+		}
+
+		private void Space(int a_iRow, int a_iCol)
+		{
+			m_cs.channelSettingGrid.Row = a_iRow;
+			m_cs.channelSettingGrid.Col = a_iCol;
+			typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(m_cs.channelSettingGrid, new object[] { new KeyPressEventArgs(' ') });
+		}
+
+		// F2 opens the grid's editor on the cell, Enter commits it.
+		private void Edit(int a_iRow, int a_iCol, string a_strText)
+		{
+			m_cs.channelSettingGrid.Row = a_iRow;
+			m_cs.channelSettingGrid.Col = a_iCol;
+			Key(m_cs.channelSettingGrid, Keys.F2);
+			m_cs.channelSettingGrid.Editor.Text = a_strText;
+			Key(m_cs.channelSettingGrid.Editor, Keys.Enter);
+		}
+
+		private ushort RxCode(int a_iRow)
+		{
+			return m_cs.m_ceRomDataObj.Get2byteFlashData(36 + 32 * (a_iRow - 2), 0, 16);
+		}
+
+		private byte[] Block(int a_iRow)
+		{
+			byte[] bBlock = new byte[32];
+			Array.Copy(m_cs.m_ceRomDataObj.m_bFlash, 27 + 32 * (a_iRow - 2), bBlock, 0, 32);
+			return bBlock;
+		}
+
+		[Fact]
+		public void EditingRxFrequencyWritesTheImage()
+		{
+			Edit(ROW_CH1, COL_RX, "145.125");
+
+			Assert.Equal(145.125, (double)m_cs.channelSettingGrid[ROW_CH1, COL_RX]);
+			Assert.Equal(145125000 / 6250, RxCode(ROW_CH1));
+			Assert.True(m_cs.m_blChangeFlg);
+			Assert.Equal(COL_RX, m_cs.m_iCoordinates_X);
+		}
+
+		[Fact]
+		public void OutOfBandFrequencyIsRejected()
+		{
+			ushort usBefore = RxCode(ROW_CH1);
+			object objBefore = m_cs.channelSettingGrid[ROW_CH1, COL_RX];
+			System.Windows.Forms.Timer tmClose = new System.Windows.Forms.Timer { Interval = 200 };
+			tmClose.Tick += delegate
+			{
+				foreach (Form frm in Application.OpenForms)
+				{
+					if (frm.GetType().DeclaringType == typeof(MessageBox)) { frm.Close(); break; }
+				}
+			};
+			tmClose.Start();
+			Edit(ROW_CH1, COL_RX, "999");
+			tmClose.Stop();
+
+			Assert.Equal(objBefore, m_cs.channelSettingGrid[ROW_CH1, COL_RX]);
+			Assert.Equal(usBefore, RxCode(ROW_CH1));
+			Assert.False(m_cs.m_blChangeFlg);
+		}
+
+		[Fact]
+		public void SpaceTogglesACheckColumnAndPriorityStaysUnique()
+		{
+			Space(ROW_CH1, 1);
+
+			Assert.True(m_cs.m_blCheckBoxFlg[ROW_CH1, 1]);
+			Assert.NotNull(m_cs.channelSettingGrid.GetCellImage(ROW_CH1, 1));
+			Assert.Equal(0x80, m_cs.m_ceRomDataObj.GetFlashData(15, 0, 8));
+
+			m_cs.channelSettingGrid.Row = ROW_CH2;
+			m_cs.ChannelSetting_ChEnable();
+			Space(ROW_CH2, 1);
+
+			Assert.False(m_cs.m_blCheckBoxFlg[ROW_CH1, 1]);
+			Assert.Null(m_cs.channelSettingGrid.GetCellImage(ROW_CH1, 1));
+			Assert.Equal(0x81, m_cs.m_ceRomDataObj.GetFlashData(15, 0, 8));
+		}
+
+		[Fact]
+		public void CopyChannel1PasteOnChannel3GivesTheSameBytes()
+		{
+			Edit(ROW_CH1, COL_RX, "150.5");
+			Edit(ROW_CH1, 9, "低");
+			m_cs.channelSettingGrid.Row = ROW_CH1;
+			m_cs.ChannelSetting_Copy();
+			m_cs.channelSettingGrid.Row = ROW_CH3;
+			m_cs.undoMaker();
+			m_cs.ChannelSetting_Paste();
+
+			Assert.Equal(Block(ROW_CH1), Block(ROW_CH3));
+		}
+
+		[Fact]
+		public void InsertAndDeleteShiftTheChannels()
+		{
+			Edit(ROW_CH1, COL_RX, "150.5");
+			byte[] bCh1 = Block(ROW_CH1);
+			ushort usCh2 = RxCode(ROW_CH2);
+			m_cs.channelSettingGrid.Row = ROW_CH1;
+			m_cs.ChannelSetting_Insert();
+
+			Assert.Equal(RxCode(ROW_CH1), RxCode(ROW_CH2));
+			Assert.Equal(usCh2, RxCode(ROW_CH3));
+
+			Edit(ROW_CH1, COL_RX, "160");
+			m_cs.channelSettingGrid.Row = ROW_CH1;
+			m_cs.ChannelSetting_Delete();
+
+			Assert.Equal(bCh1, Block(ROW_CH1));
+			Assert.Equal(usCh2, RxCode(ROW_CH2));
+		}
+
+		[Fact]
+		public void UndoRestoresTheEditedChannel()
+		{
+			ushort usBefore = RxCode(ROW_CH1);
+			Edit(ROW_CH1, COL_RX, "150.5");
+			m_cs.undoExecuter();
+
+			Assert.Equal(usBefore, RxCode(ROW_CH1));
+		}
+
+		[Fact]
+		public void DisableAndEnableAChannel()
+		{
+			m_cs.channelSettingGrid.Row = ROW_CH2;
+			m_cs.ChannelSetting_ChEnable();
+			Assert.Equal(1, m_cs.m_ceRomDataObj.GetFlashData(27 + 32, 7, 1));
+
+			m_cs.ChannelSetting_ChDisble();
+			Assert.Equal(0, m_cs.m_ceRomDataObj.GetFlashData(27 + 32, 7, 1));
+			Assert.False(m_cs.channelSettingGrid.Rows[ROW_CH2].AllowEditing);
+
+			// Channel 1 stays enabled.
+			m_cs.channelSettingGrid.Row = ROW_CH1;
+			m_cs.ChannelSetting_ChDisble();
+			Assert.True(m_cs.m_blEnableDisableBuf[ROW_CH1]);
+		}
+
+		[Fact]
+		public void HexViewShowsTheImage()
+		{
+			m_cs.m_ceRomDataObj.SetFlashData(0, 0, 8, 0x0A);
+			m_cs.fileDataView();
+			Assert.True(m_cs.m_blFileDataOpen);
+
+			m_main.fromDatatoFileData();
+
+			Assert.Equal("0A", m_cs.fileDataForm.fileDataGrid[1, 1]);
+			Assert.Equal("--", m_cs.fileDataForm.fileDataGrid[49, 16]);
+			Assert.False(m_cs.m_blFileDataOpen);
+		}
+	}
+}
