@@ -195,7 +195,7 @@ namespace CE99
         }
 
         /// <summary>
-        /// 出力値の先頭アドレス（タイトルで高・低を判別）
+        /// 調整値の先頭アドレス（CTCSS/DCS と広帯域・狭帯域で判別）
         /// </summary>
         private int dataAddr()
         {

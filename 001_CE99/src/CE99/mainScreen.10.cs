@@ -300,6 +300,7 @@ namespace CE99
 						}
 						FiveTone_ApplyEnable(i,false);
 						fiveTone_SetChanged(i,FIVETONE_TITEL[i]);
+						m_blChangeFlg = true;
 					}
 				}
 			}
@@ -380,6 +381,7 @@ namespace CE99
 
 			FiveTone_ApplyEnable(index,false);
 			fiveTone_SetChanged(index,FIVETONE_TITEL[index]);
+			m_blChangeFlg = true;
 			// Only the common pane moves focus to its Cancel button after Apply; the other panes
 			// leave focus where it was.
 			if(index==(int)ToneIndex.COMMON){

@@ -173,7 +173,7 @@ namespace CE99
         }
 
         /// <summary>
-        /// 出力値の先頭アドレス（タイトルで高・低を判別）
+        /// 調整値の先頭アドレス（タイトルで広帯域・狭帯域を判別）
         /// </summary>
         private int dataAddr()
         {
