@@ -15,6 +15,7 @@
  * Build: cc -shared -fPIC -O2 -o libwinstub.so winstub.c
  */
 #include <ctype.h>
+#include <pthread.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -24,6 +25,8 @@
 
 static char *lines[MAXLINES];
 static int nlines;
+/* One file at a time in lines[], as callers on several threads (CE99's watch thread) share it. */
+static pthread_mutex_t lines_lock = PTHREAD_MUTEX_INITIALIZER;
 
 static void unix_path(const char *win, char *out, size_t n)
 {
@@ -141,6 +144,7 @@ static int read_value(const char *app, const char *key, const char *file, char *
 {
 	int sec, k;
 	size_t len;
+	pthread_mutex_lock(&lines_lock);
 	load(file);
 	sec = find_section(app);
 	k = sec < 0 ? -1 : find_key(sec, key);
@@ -153,6 +157,7 @@ static int read_value(const char *app, const char *key, const char *file, char *
 		}
 	}
 	unload();
+	pthread_mutex_unlock(&lines_lock);
 	return k >= 0;
 }
 
@@ -194,6 +199,7 @@ int WritePrivateProfileString(const char *app, const char *key, const char *valu
 	int sec, k, end, ok;
 	if (!app)
 		return 0;
+	pthread_mutex_lock(&lines_lock);
 	load(file);
 	sec = find_section(app);
 	if (!key) {			/* delete the whole section */
@@ -235,6 +241,7 @@ int WritePrivateProfileString(const char *app, const char *key, const char *valu
 	}
 	ok = save(file);
 	unload();
+	pthread_mutex_unlock(&lines_lock);
 	return ok;
 }
 
