@@ -18,7 +18,8 @@ namespace CE99.Tests
 	public class OutputTests
 	{
 		// A 1123-byte image: firmware a_bFirm.00, VHF 134-174 MHz, channels 1 and 3 in use,
-		// side key 1 = scan (5), DTMF code "123".
+		// side key 1 = scan (5), DTMF code "123"; 5-tone system 1 monitor key = on (1),
+		// decode 1 code "34", encode 1 code "12" (first digit in the low nibble of the last code byte).
 		private static string WriteFile(byte a_bFirm)
 		{
 			byte[] bImage = new byte[1123];
@@ -30,6 +31,9 @@ namespace CE99.Tests
 			bImage[27 + 64] |= 0x80;
 			bImage[19] = 5;
 			bImage[0x265] = 0x31; bImage[0x266] = 0x23;
+			bImage[870] = 0x04;
+			bImage[967] = bImage[968] = bImage[969] = 0xFF; bImage[970] = 0x43;
+			bImage[1003] = 0x02; bImage[1007] = 0x21;
 			string strPath = Path.Combine(Path.GetTempPath(), "ce99out" + Guid.NewGuid().ToString("N") + ".c99");
 			File.WriteAllBytes(strPath, bImage);
 			return strPath;
@@ -119,6 +123,14 @@ namespace CE99.Tests
 			Application.Idle += delegate
 			{
 				BindingFlags bf = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().DeclaringType == typeof(CommonDialog));
+				if (dialog != null && AppDomain.CurrentDomain.GetData("ok") == null)
+				{
+					AppDomain.CurrentDomain.SetData("ok", true);
+					Button ok = (Button)dialog.AcceptButton;
+					ok.BeginInvoke((MethodInvoker)ok.PerformClick);
+					return;
+				}
 				PrintPreviewDialog preview = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault();
 				if (preview != null && preview.Visible)
 				{
@@ -147,6 +159,9 @@ namespace CE99.Tests
 					};
 					typeof(mainScreen).GetMethod("printToolStripMenuItem1_Click", bf).Invoke(main, new object[] { main, EventArgs.Empty });
 					AppDomain.CurrentDomain.SetData("channels", typeof(CEPrintOut).GetField("m_drawChText", bf).GetValue(main.m_printout));
+					AppDomain.CurrentDomain.SetData("preview", AppDomain.CurrentDomain.GetData("pages"));
+					// Then Print in the same session: its dialog is answered OK below, and the job goes to the PDF printer.
+					typeof(mainScreen).GetMethod("printToolStripMenuItem_Click", bf).Invoke(main, new object[] { main, EventArgs.Empty });
 				}
 				catch (Exception ex)
 				{
@@ -180,16 +195,52 @@ namespace CE99.Tests
 			Assert.DoesNotContain("[5音通用]", lines);
 		}
 
-		[Fact]
-		public void PreviewDrawsThreePagesWithTheChannels()
+		// The PDF printer's text of the newest PDF in out/PDF that is not in a_strOld, once its print job is done.
+		private static string PrintedText(string[] a_strOld)
 		{
-			object[] result = Run(0x01, WatchPreview, "pages", "channels");
+			string strDir = Path.Combine(Path.GetDirectoryName(typeof(mainScreen).Assembly.Location), "PDF");
+			for (int i = 0; i < 60; i++)
+			{
+				System.Threading.Thread.Sleep(500);
+				string strPdf = Directory.Exists(strDir) ? Directory.GetFiles(strDir, "*.pdf").Except(a_strOld).FirstOrDefault() : null;
+				if (strPdf != null && Output("lpstat", "-o") == "")
+				{
+					return Output("pdftotext", "-layout \"" + strPdf + "\" -");
+				}
+			}
+			return "";
+		}
+
+		private static string Output(string a_strFile, string a_strArgs)
+		{
+			System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo(a_strFile, a_strArgs);
+			psi.UseShellExecute = false;
+			psi.RedirectStandardOutput = true;
+			psi.StandardOutputEncoding = Encoding.UTF8;
+			using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(psi))
+			{
+				string strOut = p.StandardOutput.ReadToEnd();
+				p.WaitForExit();
+				return strOut;
+			}
+		}
+
+		// C-11 then C-10 in one session: the preview draws 3 pages, then the print gives a PDF with the channels.
+		[Fact]
+		public void PreviewDrawsThreePagesAndPrintAfterItGivesThePdf()
+		{
+			string strDir = Path.Combine(Path.GetDirectoryName(typeof(mainScreen).Assembly.Location), "PDF");
+			string[] strOld = Directory.Exists(strDir) ? Directory.GetFiles(strDir, "*.pdf") : new string[0];
+			object[] result = Run(0x01, WatchPreview, "preview", "channels");
 			string[] channels = ((string)result[1]).Split('\n').Where(s => System.Text.RegularExpressions.Regex.IsMatch(s, "^ +[0-9]+ ")).ToArray();
 
 			Assert.Equal(3, result[0]);
 			Assert.Equal(2, channels.Length);
 			Assert.StartsWith("    1 ", channels[0]);
 			Assert.StartsWith("    3 ", channels[1]);
+			string strPrinted = PrintedText(strOld);
+			Assert.Matches("(?m)^ *1-+ +W5 ", strPrinted);
+			Assert.Matches("(?m)^ *3-+ +W5 ", strPrinted);
 		}
 
 		[Fact]
@@ -200,6 +251,9 @@ namespace CE99.Tests
 			Assert.Contains(Line("硬件版本", "2.00"), lines);
 			Assert.Contains("[5音通用]", lines);
 			Assert.Contains("[5音编码]", lines);
+			Assert.Contains(Line("1", "ZVEI1", "打开", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-"), lines);
+			Assert.Contains(Line("1", "34", "-", "-", "-", "-", "-", "-", "单次", "-", "-", "-"), lines);
+			Assert.Contains(Line("1", "12", "-", "-", "-"), lines);
 		}
 	}
 }

@@ -109,6 +109,16 @@ namespace CE99
         private static readonly string[] TONE_FORMAT_LIST = new string[] { "ZVEI1", "ZVEI2", "PZVEI", "DZVEI", "PDZVEI", "CCIR1", "CCIR2", "PCCIR", "EEA", "EIA", "NATEL", "用户" };
         private static readonly string[] PAUSE_CODE_LIST = new string[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "A", "B", "C", "D", "#" };
         private static readonly string[] ENABLE_LIST = new string[] { "禁止", "允许" };
+        // 5音系统、解码的选择项（与5音面板的一览相同）
+        private static readonly string[] SWITCH_LIST = new string[] { "-", "打开", "关闭" };
+        private static readonly string[] FLOW_LIST = new string[] { "-", "流程 1", "流程 2", "流程 3" };
+        private static readonly string[] ANI_LIST = new string[] { "-", "前置", "后置", "前后" };
+        private static readonly string[] CALLDISP_LIST = new string[] { "-", "ID", "代码", "ID+代码" };
+        private static readonly string[] SCAN_LIST = new string[] { "-", "停止", "继续" };
+        private static readonly string[] BEEPTONE_LIST = new string[] { "-", "1", "2", "3", "4", "5", "6", "7" };
+        private static readonly string[] BEEPMODE_LIST = new string[] { "单次", "重复" };
+        private static readonly string[] STUN_LIST = new string[] { "-", "禁止发射", "禁止收发", "解除" };
+        private static readonly string[] TRANSPOND_LIST = new string[] { "-", "应答", "ANI" };
         private static readonly string[] KEY_LIST = new string[] { "无", "监听", "关闭静噪", "解除发射", "低功率", "扫描", "跟随扫描", "扫描设定", "双频监听", "脱网扫描",
             "脱网", "禁止发射省电", "复位", "呼叫", "快捷拨号", "锁定", "紧急报警", "独处", "呼叫 2", "呼叫 3" };
         private static readonly string[] EMG_TIME_LIST = new string[] { " 5 秒", "10 秒", "15 秒", "20 秒", "25 秒", "30 秒", "35 秒", "40 秒", "45 秒", "50 秒", "55 秒", "60 秒", "65 秒", "70 秒", "75 秒", "80 秒" };
@@ -444,9 +454,9 @@ namespace CE99
                         a_names.Add((j + 1).ToString());
                         a_lines.Add(MakeLine((j + 1).ToString(),
                             iFormat < TONE_FORMAT_LIST.Length ? TONE_FORMAT_LIST[iFormat] : TONE_FORMAT_LIST[0],
-                            GetFlash(iAddr, 2, 2).ToString(), GetFlash(iAddr + 1, 5, 2).ToString(), GetCheck(iAddr, 1), GetCheck(iAddr, 0),
+                            GetList(SWITCH_LIST, GetFlash(iAddr, 2, 2)), GetList(SWITCH_LIST, GetFlash(iAddr + 1, 5, 2)), GetCheck(iAddr, 1), GetCheck(iAddr, 0),
                             GetCode(iAddr + 1), GetCode(iAddr + 2), GetCode(iAddr + 3),
-                            GetFlash(iAddr + 2, 5, 2).ToString(), GetFlash(iAddr + 3, 5, 2).ToString(),
+                            GetList(FLOW_LIST, GetFlash(iAddr + 2, 5, 2)), GetList(ANI_LIST, GetFlash(iAddr + 3, 5, 2)),
                             GetCheck(iAddr + 4, 7), GetCheck(iAddr + 4, 6), GetCheck(iAddr + 4, 5),
                             GetCheck(iAddr + 5, 0), GetCheck(iAddr + 5, 1), GetCheck(iAddr + 5, 2), GetCheck(iAddr + 5, 3), GetCheck(iAddr + 5, 4)));
                     }
@@ -462,13 +472,16 @@ namespace CE99
                         int iFlag = iAddr + 5;
                         if (j < 5)
                         {
-                            for (int i = 1; i <= 4; i++)
+                            // 第一位在最后一字节(970)的低4bit，向前各字节低、高4bit
+                            for (int i = 4; i >= 1; i--)
                             {
-                                strCode += GetDigit(GetFlash(iAddr + i, 4, 4)) + GetDigit(GetFlash(iAddr + i, 0, 4));
+                                strCode += GetDigit(GetFlash(iAddr + i, 0, 4)) + GetDigit(GetFlash(iAddr + i, 4, 4));
                             }
                             if (GetFlash(iFlag, 7, 1) == 1)
                             {
-                                strSend = "ENC No." + (GetFlash(iAddr, 0, 5) + 1);
+                                // 0:应答 1:ANI 2～21:ENC No.1～20
+                                int iSend = GetFlash(iAddr, 0, 5);
+                                strSend = (iSend < 2) ? TRANSPOND_LIST[iSend + 1] : (iSend < 22) ? "ENC No." + (iSend - 1) : "-";
                             }
                         }
                         else
@@ -478,8 +491,8 @@ namespace CE99
                         }
                         a_names.Add((j + 1).ToString());
                         a_lines.Add(MakeLine((j + 1).ToString(), strCode, strSend,
-                            GetCheck(iFlag, 6), GetFlash(iFlag, 4, 2).ToString(), GetFlash(iFlag, 2, 2).ToString(), GetFlash(iFlag, 0, 2).ToString(),
-                            GetFlash(iFlag + 1, 4, 3).ToString(), GetFlash(iFlag + 1, 3, 1).ToString(), GetFlash(iFlag + 1, 1, 2).ToString(),
+                            GetCheck(iFlag, 6), GetList(CALLDISP_LIST, GetFlash(iFlag, 4, 2)), GetList(SWITCH_LIST, GetFlash(iFlag, 2, 2)), GetList(SCAN_LIST, GetFlash(iFlag, 0, 2)),
+                            GetList(BEEPTONE_LIST, GetFlash(iFlag + 1, 4, 3)), GetList(BEEPMODE_LIST, GetFlash(iFlag + 1, 3, 1)), GetList(STUN_LIST, GetFlash(iFlag + 1, 1, 2)),
                             j < 5 ? GetCheck(iFlag + 1, 0) : "-", GetCheck(iFlag + 1, 7)));
                     }
                     break;
@@ -493,7 +506,8 @@ namespace CE99
                         int iLen = Math.Min((int)GetFlash(iAddr, 0, 4), 8);
                         for (int i = 0; i < iLen; i++)
                         {
-                            strCode += GetDigit(GetFlash(iAddr + 1 + i / 2, (i % 2 == 0) ? 4 : 0, 4));
+                            // 第一位在最后一字节(1007)的低4bit
+                            strCode += GetDigit(GetFlash(iAddr + 4 - i / 2, (i % 2 == 0) ? 0 : 4, 4));
                         }
                         a_names.Add((j + 1).ToString());
                         a_lines.Add(MakeLine((j + 1).ToString(), strCode, GetCheck(iAddr + 5, 7), GetCheck(iAddr + 5, 1), GetCheck(iAddr + 5, 4)));
@@ -521,7 +535,13 @@ namespace CE99
         // 有效bit(7)和代码(0～4)
         private string GetCode(int a_iAddr)
         {
-            return (GetFlash(a_iAddr, 7, 1) == 1) ? (GetFlash(a_iAddr, 0, 5) + 1).ToString() : "-";
+            return (GetFlash(a_iAddr, 7, 1) == 1) ? "ENC No." + (GetFlash(a_iAddr, 0, 5) + 1) : "-";
+        }
+
+        // 选择项的文字（范围外为第一项）
+        private string GetList(string[] a_list, int a_iVal)
+        {
+            return (a_iVal < a_list.Length) ? a_list[a_iVal] : a_list[0];
         }
 
         /// <summary>

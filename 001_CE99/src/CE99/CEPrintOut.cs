@@ -743,6 +743,8 @@ namespace CE99
             {
                 if (m_pdSet.ShowDialog() == DialogResult.OK)
                 {
+                    // Mono's preview leaves its own controller on the shared m_pd; print to the printer again.
+                    m_pd.PrintController = new StandardPrintController();
                     m_pd.Print();
                 }
             }
