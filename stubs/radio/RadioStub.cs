@@ -2,16 +2,20 @@
 // There is no radio here: this program opens a pseudo-terminal, links its other end as the port
 // file the programs open (Mono opens PortName "COM3" as ./COM3), and answers the radio's side of
 // the protocol (shared/docs/radio-protocol.md) from its own state: the firmware flash, the
-// 1123-byte clone image (.c99 layout), the product code and the battery level.
+// 1123-byte clone image (.c99 layout), the product code, the battery level and, in alignment
+// (CE, A0) mode, the test channel, band width, transmitter and alignment registers.
 //
 //   mono RadioStub.exe --port DIR/COM3 [--image FILE] [--flash FILE] [--version 1.00]
-//                      [--product 16] [--battery 144]
+//                      [--product 16] [--battery 144] [--password 12AB34]
 //
 // --image: the clone image, read at start (1123 or 774 bytes) and written back on 3F.
 // --flash: the firmware flash 0x0000-0xD7FF, read at start and written on the reset that follows
-// firmware writes (E0). --version and --product set image bytes 0-1 (BCD) and 2.
+// firmware writes (E0). --version and --product set image bytes 0-1 (BCD) and 2; --password sets
+// the radio's password (image byte 764 = 1, 765-767 = the six hex digits).
 // Opening the port raises DTR, which restarts the radio: it then prompts 'P' until a mode byte
-// comes. Needs the ioctl stand-in stubs/serial/libptyshim.so preloaded into the program.
+// comes. In alignment mode it also prompts once a second while the line is idle, which is how
+// CE99 leaves that mode. Needs the ioctl stand-in stubs/serial/libptyshim.so preloaded into the
+// program.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -28,6 +32,9 @@ namespace RadioStub
 		private const int PROMPT = 0x50;
 		private const int TIMEOUT = -1;
 		private const int HANGUP = -2;
+		private const int MODE_CE = 0xA0;
+		private const int IDLE_PROMPT_MSEC = 1000;
+		private const int RXTUNE_ADDR = 683;	// receive tune of the five alignment channels
 
 		private byte[] m_bMem = new byte[MEM_SIZE];
 		private byte[] m_bFlash = new byte[FLASH_SIZE];
@@ -42,6 +49,21 @@ namespace RadioStub
 		private bool m_blFlashWritten;
 		private int m_iMaster;
 		private int m_iPushBack = TIMEOUT;
+		private DateTime m_dtLastByte;		// last byte received or sent
+		private bool m_blIdlePrompt;		// an idle prompt is unanswered
+
+		// Alignment state (commands 30-3C), cleared at each start.
+		private int m_iTestCh;
+		private int m_iChannel;
+		private int m_iBandWidth;			// 0 wide, 2 narrow
+		private bool m_blTx;
+		private int m_iTune;
+		private byte[] m_bDeviation = new byte[3];
+		private byte[] m_bFreqAlign = new byte[3];
+		private int m_iSql;
+		// The receiver's best tune per alignment channel, a property of this radio's hardware:
+		// the image's receive tune bytes when it was loaded (128 where zero).
+		private int[] m_iRxOptimum = new int[5];
 
 		static int Main(string[] args)
 		{
@@ -75,6 +97,18 @@ namespace RadioStub
 				{
 					radio.m_bMem[2] = (byte)int.Parse(args[i + 1]);
 				}
+				else if (args[i] == "--password")
+				{
+					radio.m_bMem[764] = 1;
+					for (int k = 0; k < 3; k++)
+					{
+						radio.m_bMem[765 + k] = Convert.ToByte(args[i + 1].Substring(k * 2, 2), 16);
+					}
+				}
+			}
+			for (int ch = 0; ch < 5; ch++)
+			{
+				radio.m_iRxOptimum[ch] = (radio.m_bMem[RXTUNE_ADDR + ch] != 0) ? radio.m_bMem[RXTUNE_ADDR + ch] : 128;
 			}
 			radio.OpenPty(strPort);
 			radio.Run();
@@ -160,6 +194,7 @@ namespace RadioStub
 		private void Send(byte[] a_bData)
 		{
 			write(m_iMaster, a_bData, (IntPtr)a_bData.Length);
+			m_dtLastByte = DateTime.Now;
 		}
 
 		private void Run()
@@ -171,6 +206,10 @@ namespace RadioStub
 				if (m_blPrompting)
 				{
 					wait = Math.Max(0, (int)(m_dtNextPrompt - DateTime.Now).TotalMilliseconds);
+				}
+				else if (m_iMode == MODE_CE && blOpen)
+				{
+					wait = Math.Max(0, (int)(m_dtLastByte.AddMilliseconds(IDLE_PROMPT_MSEC) - DateTime.Now).TotalMilliseconds);
 				}
 				int b = ReadByte(wait);
 				if (b == HANGUP)
@@ -197,10 +236,20 @@ namespace RadioStub
 						m_iPrompts++;
 						m_dtNextPrompt = DateTime.Now.AddMilliseconds(100);
 					}
+					else if (!m_blPrompting && m_iMode == MODE_CE && DateTime.Now >= m_dtLastByte.AddMilliseconds(IDLE_PROMPT_MSEC) && m_iPrompts < 3000)
+					{
+						// In alignment mode the radio prompts on its own after a second of silence.
+						Send(new byte[] { PROMPT });
+						m_iPrompts++;
+						m_blIdlePrompt = true;
+					}
 					continue;
 				}
 				m_iPrompts = 0;
-				if (m_blPrompting && (b == 0x40 || b == 0xA0 || b == 0x30))
+				m_dtLastByte = DateTime.Now;
+				bool blModeByte = m_blPrompting || m_blIdlePrompt;
+				m_blIdlePrompt = false;
+				if (blModeByte && (b == 0x40 || b == 0xA0 || b == 0x30))
 				{
 					// 30 is also a command (channel change); as a mode byte it comes alone.
 					int next = (b == 0x30) ? ReadByte(25) : TIMEOUT;
@@ -227,7 +276,16 @@ namespace RadioStub
 			m_blPrompting = true;
 			m_iPrompts = 0;
 			m_blFlashWritten = false;
+			m_blIdlePrompt = false;
 			m_dtNextPrompt = DateTime.Now.AddMilliseconds(150);
+			m_iTestCh = 0;
+			m_iChannel = 0;
+			m_iBandWidth = 0;
+			m_blTx = false;
+			m_iTune = 0;
+			m_iSql = 0;
+			Array.Clear(m_bDeviation, 0, 3);
+			Array.Clear(m_bFreqAlign, 0, 3);
 		}
 
 		/// <summary>
@@ -293,7 +351,16 @@ namespace RadioStub
 					case 0xF3: reply = FlashWrite(a_bFrame); break;
 					case 0x3E: reply = new byte[] { ACK }; break;
 					case 0x3F: reply = Commit(); break;
-					default: reply = new byte[] { NAK }; break;
+					default:
+						reply = Align(a_bFrame);
+						// Shows each change of channel, band width, transmitter, squelch or frequency register
+						// (not each step of the tune and deviation sliders).
+						if (reply[0] == ACK && a_bFrame[0] != 0x32 && a_bFrame[0] != 0x33)
+						{
+							Console.WriteLine("align: ch {0:X2}/{1} width {2} {3} tune {4} dev {5} freq {6} sql {7}", m_iTestCh, m_iChannel,
+								m_iBandWidth, m_blTx ? "TX" : "RX", m_iTune, BitConverter.ToString(m_bDeviation), BitConverter.ToString(m_bFreqAlign), m_iSql);
+						}
+						break;
 				}
 			}
 			byte[] all = new byte[n + reply.Length];
@@ -387,6 +454,71 @@ namespace RadioStub
 			}
 			Array.Copy(a_bFrame, 6, m_bMem, addr, size);
 			return new byte[] { ACK };
+		}
+
+		/// <summary>
+		/// Alignment commands, taken in alignment (CE) mode only: 30 test channel, 31 AD read,
+		/// 32 tune, 33 deviation, 34 transmit, 35 receive, 3A squelch, 3B frequency/mic gain,
+		/// 3C band width. Each sets its register and answers ACK; a value out of range is refused.
+		/// </summary>
+		private byte[] Align(byte[] a_bFrame)
+		{
+			int lng = a_bFrame[1];
+			byte[] ack = { ACK };
+			byte[] nak = { NAK };
+			if (m_iMode != MODE_CE)
+			{
+				return nak;
+			}
+			switch (a_bFrame[0])
+			{
+				case 0x30:
+					if (lng != 3 || a_bFrame[3] > 4) { return nak; }
+					m_iTestCh = a_bFrame[2];
+					m_iChannel = a_bFrame[3];
+					return ack;
+				case 0x31:
+					return (lng == 1) ? AlignAdValue() : nak;
+				case 0x32:
+					if (lng != 2) { return nak; }
+					m_iTune = a_bFrame[2];
+					return ack;
+				case 0x33:
+					if (lng != 4) { return nak; }
+					Array.Copy(a_bFrame, 2, m_bDeviation, 0, 3);
+					return ack;
+				case 0x34:
+				case 0x35:
+					if (lng != 1) { return nak; }
+					m_blTx = (a_bFrame[0] == 0x34);
+					return ack;
+				case 0x3A:
+					if (lng != 2) { return nak; }
+					m_iSql = a_bFrame[2];
+					return ack;
+				case 0x3B:
+					if (lng != 4) { return nak; }
+					Array.Copy(a_bFrame, 2, m_bFreqAlign, 0, 3);
+					return ack;
+				case 0x3C:
+					if (lng != 2 || a_bFrame[2] > 3) { return nak; }
+					m_iBandWidth = a_bFrame[2];
+					return ack;
+			}
+			return nak;
+		}
+
+		/// <summary>
+		/// 31: 31 05 L T product battery sum. Receiving, L is the signal level, highest when the
+		/// tune is the receiver's best for the channel; transmitting, T is the output set by the tune.
+		/// </summary>
+		private byte[] AlignAdValue()
+		{
+			int level = m_blTx ? 0 : Math.Max(0, 200 - 2 * Math.Abs(m_iTune - m_iRxOptimum[m_iChannel]));
+			int power = m_blTx ? m_iTune : 0;
+			byte[] data = { 0x31, 0x05, (byte)level, (byte)power, m_bMem[2], (byte)m_iBattery, 0 };
+			data[6] = Sum(data, 0, 6);
+			return data;
 		}
 
 		/// <summary>3F: the channel data take effect; the image file is written.</summary>

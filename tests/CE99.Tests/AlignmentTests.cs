@@ -1,0 +1,305 @@
+// Job C-42, basic alignment: Radio › 基本校准 on mainScreen, through upDownload, basicAlignment and its step
+// dialogs as the program joins them, against the radio stand-in (stubs/radio) on a pty linked as COM3 in the
+// run folder. Each test changes one step's value and presses OK in the step and in basicAlignment; the value
+// must reach the main image and, through the alignment end, the stand-in's image.
+using System;
+using System.Diagnostics;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CE99;
+using Xunit;
+
+namespace CE99.Tests
+{
+	public class AlignmentTests : IDisposable
+	{
+		private readonly string m_strDir;
+		private readonly string m_strOut = Path.GetDirectoryName(typeof(AlignmentTests).Assembly.Location);
+		private readonly mainScreen m_main;
+		private Process m_radio;
+		private readonly List<string> m_messages = new List<string>();
+		private byte[] m_bImage;
+
+		public AlignmentTests()
+		{
+			m_strDir = Path.Combine(Path.GetTempPath(), "ce99align" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(m_strDir);
+			Directory.SetCurrentDirectory(m_strDir);
+			// Mono's WebBrowser breaks when an earlier test's undisposed dialog is finalized while a new one
+			// navigates (NullReferenceException in WebBrowser.Navigate), so those are finalized first.
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			m_main = new mainScreen(false);
+			// mainScreen_Load sets up the panels that fromDatatoGrid fills after the alignment read.
+			m_main.Show();
+			Application.DoEvents();
+			m_main.m_ComPort = 3;
+			m_main.m_BaudRate = 9600;
+
+			// The band template with its alignment bytes 683-761 set and the checksum 762-763 wrong.
+			m_bImage = File.ReadAllBytes(Path.Combine(m_strOut, "defaultua.c99"));
+			for (int i = 683; i < 762; i++)
+				m_bImage[i] = (byte)(i * 3);
+			m_bImage[762] = 0x12;
+			m_bImage[763] = 0x34;
+			File.WriteAllBytes(Path.Combine(m_strDir, "radio.c99"), m_bImage);
+			var start = new ProcessStartInfo("mono", "\"" + Path.Combine(m_strOut, "RadioStub.exe") + "\" --port COM3 --image radio.c99");
+			start.UseShellExecute = false;
+			start.WorkingDirectory = m_strDir;
+			m_radio = Process.Start(start);
+			for (int i = 0; i < 200 && !File.Exists(Path.Combine(m_strDir, "COM3")); i++)
+				Thread.Sleep(50);
+		}
+
+		public void Dispose()
+		{
+			m_radio.Kill();
+			m_radio.WaitForExit();
+			m_radio.Dispose();
+			m_main.Dispose();
+		}
+
+		private static object Field(object a_obj, string a_strName)
+		{
+			return a_obj.GetType().GetField(a_strName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(a_obj);
+		}
+
+		private static void Call(object a_obj, string a_strName, params object[] a_args)
+		{
+			a_obj.GetType().GetMethod(a_strName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(a_obj, a_args);
+		}
+
+		private static void Click(object a_button)
+		{
+			((Button)a_button).PerformClick();
+		}
+
+		/// <summary>
+		/// Runs Radio › 基本校准: answers the message boxes with OK (their texts go to m_messages), presses
+		/// the a_strStep button of basicAlignment, lets a_drive set the step dialog of type T once its Load has
+		/// talked to the radio, then presses OK in basicAlignment, which writes the alignment back.
+		/// </summary>
+		private void Align<T>(string a_strStep, Action<T> a_drive) where T : Form
+		{
+			bool blStepped = false, blDriven = false;
+			int iShownTicks = 0;
+			var tmAnswer = new System.Windows.Forms.Timer { Interval = 100 };
+			tmAnswer.Tick += delegate
+			{
+				Form[] forms = new Form[Application.OpenForms.Count];
+				for (int i = 0; i < forms.Length; i++)
+					forms[i] = Application.OpenForms[i];
+				foreach (Form frm in forms)
+				{
+					if (frm.GetType().DeclaringType == typeof(MessageBox) && frm.Visible)
+					{
+						m_messages.Add((string)Field(frm, "msgbox_text"));
+						frm.DialogResult = DialogResult.OK;
+					}
+					else if (frm is basicAlignment && frm.Visible && !blStepped && ++iShownTicks > 3)
+					{
+						// The step runs modally inside the posted call; OK follows when it returns.
+						blStepped = true;
+						frm.BeginInvoke(new MethodInvoker(delegate
+						{
+							Call(frm, a_strStep, frm, EventArgs.Empty);
+							Call(frm, "basAlignOKButton_Click", frm, EventArgs.Empty);
+						}));
+					}
+					else if (frm is T && frm.Visible && !blDriven && (bool)Field(frm, "m_StartCommandFlg"))
+					{
+						blDriven = true;
+						a_drive((T)frm);
+					}
+				}
+			};
+			tmAnswer.Start();
+			try
+			{
+				Call(m_main, "basicAllignmentToolStripMenuItem_Click", null, EventArgs.Empty);
+			}
+			finally
+			{
+				tmAnswer.Dispose();
+			}
+			Assert.True(blDriven, a_strStep + " did not open " + typeof(T).Name);
+			Assert.Contains("基本校准结束!", m_messages);
+		}
+
+		/// <summary>Byte a_iAddr of the main image and of the stand-in's image after the alignment end.</summary>
+		private void AssertByte(int a_iAddr, byte a_bValue)
+		{
+			Assert.Equal(a_bValue, m_main.channelSettingForm.m_ceRomDataObj.m_bFlash[a_iAddr]);
+			Assert.Equal(a_bValue, File.ReadAllBytes(Path.Combine(m_strDir, "radio.c99"))[a_iAddr]);
+		}
+
+		[Fact]
+		public void C42a_RxTuningStoresTheTuneOfTheSelectedPoint()
+		{
+			Align<rxTuning>("rxTuneButton_Click", frm =>
+			{
+				((RadioButton[])Field(frm, "rxTuneChRadio"))[3].Checked = true;
+				frm.hScrollBar4.Value = 140;
+				Click(Field(frm, "rxTuneOKButton"));
+			});
+
+			AssertByte(686, 140);
+			AssertByte(683, m_bImage[683]);
+		}
+
+		[Fact]
+		public void C42b_SquelchStoresItsLevel()
+		{
+			Align<sqlAlignment>("basicAlignmentButton2_Click", frm =>
+			{
+				((HScrollBar)Field(frm, "sqlSlideBar")).Value = 33;
+				Click(Field(frm, "sqlOKButton"));
+			});
+
+			AssertByte(738, 33);
+		}
+
+		[Fact]
+		public void C42c_BatteryStoresTheLevelReadFromTheRadio()
+		{
+			Align<batteryAlignment>("button4_Click", frm =>
+			{
+				Click(Field(frm, "batteryReadButton"));
+				Click(Field(frm, "batteryOKButton"));
+			});
+
+			AssertByte(739, 0x90);
+		}
+
+		[Fact]
+		public void C42d_HighPowerTransmitsAndStoresThePoint()
+		{
+			Align<highPowerAlignment>("basicAlignmentButton4_Click", frm =>
+			{
+				Button[] ptt = (Button[])Field(frm, "powerPTTButton");
+				Click(ptt[2]);
+				Assert.Equal("发射", ((Label)Field(frm, "powerRXTXLabel")).Text);
+				((HScrollBar[])Field(frm, "powerSlideBar"))[2].Value = 77;
+				Click(ptt[2]);
+				Thread.Sleep(300);
+				Click(Field(frm, "powerOKButton"));
+			});
+
+			AssertByte(690, 77);
+			AssertByte(695, m_bImage[695]);
+		}
+
+		[Fact]
+		public void C42e_LowPowerStoresTheLowPowerBytes()
+		{
+			Align<highPowerAlignment>("basicAlignmentButton5_Click", frm =>
+			{
+				((HScrollBar[])Field(frm, "powerSlideBar"))[0].Value = 11;
+				Click(Field(frm, "powerOKButton"));
+			});
+
+			AssertByte(693, 11);
+			AssertByte(688, m_bImage[688]);
+		}
+
+		[Fact]
+		public void C42f_FrequencyOkStoresTheValue()
+		{
+			Align<frequencyAlignment>("frequencyButton_Click", frm =>
+			{
+				((HScrollBar)Field(frm, "freqAlingmentSlideBar")).Value = 130;
+				Click(Field(frm, "freqAlignmentOKButton"));
+			});
+
+			AssertByte(749, 130);
+		}
+
+		[Fact]
+		public void C42h_WideMaximumDeviationEditsTheWideBytes()
+		{
+			Align<maxDevAlignment>("maxDevWideButton_Click", frm =>
+			{
+				((HScrollBar)Field(frm, "maxDevSlideBar1")).Value = 120;
+				Click(Field(frm, "maxDevOKButton"));
+			});
+
+			AssertByte(698, 120);
+			AssertByte(703, m_bImage[703]);
+		}
+
+		[Fact]
+		public void C42k_NarrowModulationBalanceStoresTheNarrowBytes()
+		{
+			Align<modulationBalance>("Modulation_Balance_N_Click", frm =>
+			{
+				((HScrollBar[])Field(frm, "modBalSlideBar"))[4].Value = 99;
+				Click(Field(frm, "modBalOKButton"));
+			});
+
+			AssertByte(737, 99);
+			AssertByte(732, m_bImage[732]);
+		}
+
+		[Fact]
+		public void C42m_NarrowCtcssDeviationStoresTheCtcssBytes()
+		{
+			Align<CtcssDcsAlignment>("ctcssNarrowDevButton_Click", frm =>
+			{
+				((HScrollBar[])Field(frm, "ctcssSlideBar"))[1].Value = 56;
+				Click(Field(frm, "ctcssOKButton"));
+			});
+
+			AssertByte(714, 56);
+			AssertByte(724, m_bImage[724]);
+		}
+
+		[Fact]
+		public void C42n_WideDcsDeviationStoresTheDcsBytes()
+		{
+			Align<CtcssDcsAlignment>("dcsWideDevButton_Click", frm =>
+			{
+				((HScrollBar[])Field(frm, "ctcssSlideBar"))[1].Value = 55;
+				Click(Field(frm, "ctcssOKButton"));
+			});
+
+			AssertByte(719, 55);
+			AssertByte(709, m_bImage[709]);
+		}
+
+		[Fact]
+		public void C42p_TestFrequencyStoresTheTransmitFrequency()
+		{
+			Align<testFrequency>("testFreqButton_Click", frm =>
+			{
+				TextBox tx = ((TextBox[])Field(frm, "testFreqTxText"))[2];
+				tx.Text = "425.5";
+				Call(frm, "testFreqText_Leave", tx, EventArgs.Empty);
+				Click(Field(frm, "testFreqOKButton"));
+			});
+
+			double[] step = { 0.00625, 0.005, 0.003125, 0.0025 };
+			int iCode = (int)Math.Round(425.5 / step[(m_bImage[668] >> 4) & 3]);
+			AssertByte(671, (byte)(iCode >> 8));
+			AssertByte(672, (byte)iCode);
+			Assert.Equal(iCode >> 16, m_main.channelSettingForm.m_ceRomDataObj.m_bFlash[668] & 1);
+			AssertByte(669, m_bImage[669]);
+		}
+
+		[Fact]
+		public void C42_EndWritesTheChecksumOfTheAlignmentBytes()
+		{
+			// A cancelled step changes nothing, but the end still replaces the wrong checksum.
+			Align<sqlAlignment>("basicAlignmentButton2_Click", frm => Click(Field(frm, "sqlCancelButton")));
+
+			int iSum = 0;
+			for (int i = 683; i < 762; i++)
+				iSum += m_bImage[i];
+			AssertByte(738, m_bImage[738]);
+			AssertByte(762, (byte)(iSum >> 8));
+			AssertByte(763, (byte)iSum);
+		}
+	}
+}
