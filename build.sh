@@ -52,12 +52,15 @@ stand_in_env() {
 # Each tests/NAME/NAME.csproj builds NAME.dll into out/ (beside the exes, their configs and the stubs).
 run_tests() {
 	local passed=0 failed=0 rc=0 proj dll p f
+	# The test projects first: their restore brings xunit.runner.console into the NuGet cache.
+	for proj in "$ROOT"/tests/*/*.csproj; do
+		dotnet build "$proj" -nologo -v q -clp:ErrorsOnly
+	done
 	# The runner stands beside the programs, so that what they keep beside the entry exe (CE99.INI) is in out/;
 	# each run has a HOME of its own, so that Mono's file dialogs don't start in an earlier run's folders.
 	cp "$(dirname "$XUNIT_CONSOLE")"/xunit.* "$OUT/"
 	rm -f "$OUT/CE99.INI"
 	for proj in "$ROOT"/tests/*/*.csproj; do
-		dotnet build "$proj" -nologo -v q -clp:ErrorsOnly
 		dll=$OUT/$(basename "$proj" .csproj).dll
 		(cd "$OUT" && HOME=$(mktemp -d) with_display timeout -k 10 1800 mono "$OUT/xunit.console.exe" "$dll" -noshadow -noappdomain -parallel none -xml "$dll.xml") || rc=1
 		p=$(sed -n 's/.*<assembly [^>]* passed="\([0-9]*\)".*/\1/p' "$dll.xml" 2>/dev/null)
