@@ -3,7 +3,7 @@
 #   ./build.sh        build the native stand-ins and every project below into out/
 #   ./build.sh test   build, then run every tests/*/ xunit assembly (exits non-zero when a test fails)
 #   ./build.sh fw4    start FW4 from out/ with its stand-ins
-#   ./build.sh ce99   start CE99 from out/ with its stand-ins
+#   ./build.sh ce99 [FILE]   start CE99 from out/ with its stand-ins (FILE: a .c99 file in out/ to open)
 set -e
 ROOT=$(cd "$(dirname "$0")" && pwd)
 OUT=$ROOT/out
@@ -99,7 +99,7 @@ ce99)
 	[ -e radio.c99 ] || cp defaultua.c99 radio.c99
 	mono RadioStub.exe --port COM3 --image radio.c99 --flash flash.bin $RADIO &
 	trap "kill $!; rm -f COM3" EXIT
-	with_display mono CE99.exe
+	with_display mono CE99.exe "${@:2}"
 	;;
 *)
 	echo "usage: $0 [test|fw4|ce99]" >&2

@@ -251,7 +251,7 @@ namespace CE99.Tests
 			Assert.Contains(Line("硬件版本", "2.00"), lines);
 			Assert.Contains("[5音通用]", lines);
 			Assert.Contains("[5音编码]", lines);
-			Assert.Contains(Line("1", "ZVEI1", "打开", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-"), lines);
+			Assert.Contains(Line("1", "ZVEI1", "打开", "-", "-", "-", "--", "--", "--", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-"), lines);
 			Assert.Contains(Line("1", "34", "-", "-", "-", "-", "-", "-", "单次", "-", "-", "-"), lines);
 			Assert.Contains(Line("1", "12", "-", "-", "-"), lines);
 		}

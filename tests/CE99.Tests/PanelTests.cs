@@ -128,6 +128,8 @@ namespace CE99.Tests
 		public void CommonPanelShowsEditsAndWritesBack()
 		{
 			m_bImage[16] = 0x50;
+			// Squelch release time 0 ms (byte 644, bits 0-2), which the hardware tab shows and OK writes back.
+			m_bImage[644] &= 0xF8;
 			Open();
 			string[] items = { "hardwareToolStripMenuItem", "scanningToolStripMenuItem", "powerSavingToolStripMenuItem",
 				"frontPanelToolStripMenuItem", "keyFunctionToolStripMenuItem", "emergencyToolStripMenuItem",
@@ -149,10 +151,18 @@ namespace CE99.Tests
 			Assert.Equal(0x50, Rom.GetFlashData(16, 0, 8));
 			Assert.False(Unsaved);
 
+			// Esc on the pane itself (not a combo box) cancels in the same way.
+			Menu("scanningToolStripMenuItem");
+			cmbResume.Text = "   6 秒";
+			Call("commonPanel_PreviewKeyDown", Get<Panel>("commonPanel"), new PreviewKeyDownEventArgs(Keys.Escape));
+			Assert.False(Get<DockableControlPane>("dcpCommon").IsVisible);
+			Assert.Equal("4 秒", cmbResume.Text.Trim());
+
 			Menu("scanningToolStripMenuItem");
 			cmbResume.Text = "   6 秒";
 			Click("commonOKButton");
 			Assert.Equal(7, Rom.GetFlashData(16, 4, 4));
+			Assert.Equal(0, Rom.GetFlashData(644, 0, 3));
 			Assert.True(Unsaved);
 			Menu("saveToolStripMenuItem");
 			Assert.Equal(0x70, File.ReadAllBytes(m_strFile)[16]);
@@ -475,7 +485,12 @@ namespace CE99.Tests
 			Assert.Equal("CCIR1", grid[2, 1]);
 			Assert.True(Checked(grid, 2, 4));
 			Assert.False(Checked(grid, 2, 5));
-			Assert.Equal("ENC No.5", grid[2, 6]);
+			Assert.Equal("5", grid[2, 6]);
+			// A click on a code cell shows the encode entry that the number names.
+			grid.Row = 2;
+			grid.Col = 6;
+			Call("fiveToneSystemFlexGrid_Click", grid, EventArgs.Empty);
+			Assert.Equal("代码", Get<C1FlexGrid>("relatedItemGrid")[1, 0]);
 
 			DoubleClick("fiveToneSystemFlexGrid_DoubleClick", grid, 2, 5);
 			Assert.True(Unsaved);
@@ -491,23 +506,27 @@ namespace CE99.Tests
 			Assert.Equal(0x53, File.ReadAllBytes(m_strFile)[870]);
 		}
 
-		// C-39 Decode: seven bytes an entry from 966, the first code digit in the low nibble of 970.
+		// C-39 Decode: seven bytes an entry from 966 (the send choice in its low 5 bits, 21 the ID code), the first
+		// code digit in the low nibble of 970, the send flag in bit 7 of 971.
 		[Fact]
 		public void FiveToneDecodeShowsEditsAndWritesBack()
 		{
+			m_bImage[966] = 21;
 			m_bImage[967] = 0xFF; m_bImage[968] = 0xFF; m_bImage[969] = 0xFF; m_bImage[970] = 0x21;
-			m_bImage[971] = 0x40;
+			m_bImage[971] = 0xC0;
 			Open();
 			Menu("fiveToneDecodeToolStripMenuItem");
 			C1FlexGrid grid = Get<C1FlexGrid>("fiveToneDecodeFlexGrid");
 			Assert.Equal("12", grid[2, 1]);
+			Assert.Equal("ID代码", grid[2, 2]);
 			Assert.True(Checked(grid, 2, 3));
 
 			DoubleClick("fiveToneDecodeFlexGrid_DoubleClick", grid, 2, 3);
 			Assert.True(Unsaved);
 			Click("fiveToneDecodeOKButton");
-			Assert.Equal(0x00, Rom.GetFlashData(971, 0, 8));
+			Assert.Equal(0x80, Rom.GetFlashData(971, 0, 8));
 			Assert.Equal(0x21, Rom.GetFlashData(970, 0, 8));
+			Assert.Equal(21, Rom.GetFlashData(966, 0, 5));
 		}
 
 		// C-39 Encode: six bytes a code from 1003: length, digits (first in the low nibble of 1007), flags in 1008.

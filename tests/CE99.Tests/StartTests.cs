@@ -1,7 +1,9 @@
 // Job C-01: CE99 starts through Program.Main, as `mono CE99.exe` does, and shows its main window with the
 // channel grid of 16 channels. It runs in its own application domain whose entry assembly is CE99.exe, so
-// CE99.INI and the band templates are those beside CE99.exe in out/.
+// CE99.INI and the band templates are those beside CE99.exe in out/. A start with a file named on the command
+// line runs CE99.exe as a process of its own.
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -33,6 +35,60 @@ namespace CE99.Tests
 			finally
 			{
 				AppDomain.Unload(domain);
+			}
+		}
+
+		// `mono CE99.exe NAME.c99` in out/ opens that file, as Windows does when a .c99 file is opened with CE99: its
+		// path shows in the main window's title (read from the X display); a name that doesn't exist gives the
+		// template of the first band.
+		[Fact]
+		public void StartOpensTheFileNamedOnItsCommandLine()
+		{
+			string strOut = Path.GetDirectoryName(typeof(mainScreen).Assembly.Location);
+			string strName = "ce99arg" + Guid.NewGuid().ToString("N") + ".c99";
+			File.Copy(Path.Combine(strOut, "defaultua.c99"), Path.Combine(strOut, strName));
+			try
+			{
+				Assert.Contains("\\" + strName + " - ", StartedTitle(strOut, strName));
+				Assert.Contains("\\defaultvc.c99 - ", StartedTitle(strOut, "none" + strName));
+			}
+			finally
+			{
+				File.Delete(Path.Combine(strOut, strName));
+			}
+		}
+
+		// Starts CE99 with one argument and returns the title of its main window once it shows one with a file name.
+		private static string StartedTitle(string a_strOut, string a_strArg)
+		{
+			ProcessStartInfo info = new ProcessStartInfo("mono", "CE99.exe " + a_strArg) { WorkingDirectory = a_strOut, UseShellExecute = false };
+			using (Process proc = Process.Start(info))
+			{
+				try
+				{
+					for (int i = 0; i < 120 && !proc.HasExited; i++)
+					{
+						System.Threading.Thread.Sleep(500);
+						ProcessStartInfo list = new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true };
+						using (Process xwininfo = Process.Start(list))
+						{
+							string strLine = xwininfo.StandardOutput.ReadToEnd().Split('\n').FirstOrDefault(l => l.Contains(".c99 - "));
+							if (strLine != null)
+							{
+								return strLine;
+							}
+						}
+					}
+					return "";
+				}
+				finally
+				{
+					if (!proc.HasExited)
+					{
+						proc.Kill();
+					}
+					proc.WaitForExit();
+				}
 			}
 		}
 

@@ -118,7 +118,7 @@ namespace CE99
         private static readonly string[] BEEPTONE_LIST = new string[] { "-", "1", "2", "3", "4", "5", "6", "7" };
         private static readonly string[] BEEPMODE_LIST = new string[] { "单次", "重复" };
         private static readonly string[] STUN_LIST = new string[] { "-", "禁止发射", "禁止收发", "解除" };
-        private static readonly string[] TRANSPOND_LIST = new string[] { "-", "应答", "ANI" };
+        private static readonly string[] TRANSPOND_LIST = new string[] { "呼叫代码", "ID代码" };
         private static readonly string[] KEY_LIST = new string[] { "无", "监听", "关闭静噪", "解除发射", "低功率", "扫描", "跟随扫描", "扫描设定", "双频监听", "脱网扫描",
             "脱网", "禁止发射省电", "复位", "呼叫", "快捷拨号", "锁定", "紧急报警", "独处", "呼叫 2", "呼叫 3" };
         private static readonly string[] EMG_TIME_LIST = new string[] { " 5 秒", "10 秒", "15 秒", "20 秒", "25 秒", "30 秒", "35 秒", "40 秒", "45 秒", "50 秒", "55 秒", "60 秒", "65 秒", "70 秒", "75 秒", "80 秒" };
@@ -479,9 +479,9 @@ namespace CE99
                             }
                             if (GetFlash(iFlag, 7, 1) == 1)
                             {
-                                // 0:应答 1:ANI 2～21:ENC No.1～20
+                                // 0～19:编码 - 1～20 20:呼叫代码 21:ID代码
                                 int iSend = GetFlash(iAddr, 0, 5);
-                                strSend = (iSend < 2) ? TRANSPOND_LIST[iSend + 1] : (iSend < 22) ? "ENC No." + (iSend - 1) : "-";
+                                strSend = (iSend < 20) ? "编码 - " + (iSend + 1) : (iSend < 22) ? TRANSPOND_LIST[iSend - 20] : "-";
                             }
                         }
                         else
@@ -535,7 +535,7 @@ namespace CE99
         // 有效bit(7)和代码(0～4)
         private string GetCode(int a_iAddr)
         {
-            return (GetFlash(a_iAddr, 7, 1) == 1) ? "ENC No." + (GetFlash(a_iAddr, 0, 5) + 1) : "-";
+            return (GetFlash(a_iAddr, 7, 1) == 1) ? (GetFlash(a_iAddr, 0, 5) + 1).ToString() : "--";
         }
 
         // 选择项的文字（范围外为第一项）

@@ -215,9 +215,9 @@ namespace CE99
 
             // All eight values of the 3-bit field are listed, so the text is always set.
             memory = channelSettingForm.m_ceRomDataObj.GetFlashData(644, 0, 3); // コンボボックスの値を取得
-            if (0 == memory) { hardwareCombo4.Text = "0 毫秒"; } // 0 ms
-            else if (1 == memory) { hardwareCombo4.Text = "40 毫秒"; } // 40 ms
-            else if (2 == memory) { hardwareCombo4.Text = "80 毫秒"; } // 80 ms
+            if (0 == memory) { hardwareCombo4.Text = "  0 毫秒"; } // 0 ms
+            else if (1 == memory) { hardwareCombo4.Text = " 40 毫秒"; } // 40 ms
+            else if (2 == memory) { hardwareCombo4.Text = " 80 毫秒"; } // 80 ms
             else if (3 == memory) { hardwareCombo4.Text = "120 毫秒"; } // 120 ms
             else if (4 == memory) { hardwareCombo4.Text = "160 毫秒"; } // 160 ms
             else if (5 == memory) { hardwareCombo4.Text = "200 毫秒"; } // 200 ms

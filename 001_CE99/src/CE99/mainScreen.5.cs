@@ -704,15 +704,15 @@ namespace CE99
 		}
 
 		/// <summary>
-		/// Shared by every combo box on the common panel; the sender is cast to ComboBox, so only
-		/// combo boxes may be wired to this handler.
+		/// Shared by the combo boxes on the common panel, the panel itself, its button panel and
+		/// hardwareText1; a combo box whose list is dropped down keeps Escape to close the list.
 		/// </summary>
 		private void commonPanel_PreviewKeyDown(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
 		{
 			//コンボボックスを複数設置しているのでフォーカスがあるか解らないので、
 			//パネルを親とするコンボボックス全部がこのイベントを呼び出すので、この条件で参照
 			//キャンセル処理
-			if( e.KeyCode == Keys.Escape && ( (ComboBox)sender ).DroppedDown == false  )
+			if( e.KeyCode == Keys.Escape && !( sender is ComboBox && ( (ComboBox)sender ).DroppedDown ) )
 			{
 				// この後イベントが走って、stableData_Chanege(sender, e); が実行されるがエントリーされていないので
 				// 必ず抜けるようになっている

@@ -28,6 +28,12 @@ namespace CE99
             // CE99.exe のフォルダ (テンプレート default*.c99 とヘルプファイルの場所)
             absoluteFolderPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             m_CurrentPath = System.IO.Directory.GetCurrentDirectory();
+            // コマンドラインで渡された .c99 ファイル (Loadでカレントフォルダ基準に解決して読む)
+            string[] strArgs = Environment.GetCommandLineArgs();
+            if (strArgs.Length > 1)
+            {
+                editFileName = strArgs[1];
+            }
             // ヘルプファイル (CHM) のトピックURIの先頭
             st_FilePash = "mk:@MSITStore:" + absoluteFolderPath + CST_HELPFILE_NAME;
             // 前回終了時のフォルダ (ファイルダイアログの初期フォルダ、終了時に SetIniFilePath で保存)
@@ -62,16 +68,17 @@ namespace CE99
         }
 
         /// <summary>
-        /// 5音の代码一覧 (先頭の項目に続けて ENC No.1～20)
+        /// 5音の代码一覧 (値0の項目、代码1～20 を a_strFormat で、続けて a_strTail)
         /// </summary>
-        private static string[] FiveToneCodeTable(params string[] a_strHead)
+        private static string[] FiveToneCodeTable(string a_strNone, string a_strFormat, params string[] a_strTail)
         {
-            string[] strTable = new string[a_strHead.Length + 20];
-            a_strHead.CopyTo(strTable, 0);
+            string[] strTable = new string[21 + a_strTail.Length];
+            strTable[0] = a_strNone;
             for (int i = 1; i <= 20; i++)
             {
-                strTable[a_strHead.Length + i - 1] = "ENC No." + i.ToString();
+                strTable[i] = String.Format(a_strFormat, i);
             }
+            a_strTail.CopyTo(strTable, 21);
             return strTable;
         }
 
@@ -255,7 +262,8 @@ namespace CE99
         private const int COMMONAREAWIDTHBUTTON1DIF = 200;
         private const int COMMONAREAWIDTHBUTTON2DIF = 274;
         private const int COMMONTABHEIGHT = 48;
-        private const int FIVETONE_PANEL_HEIGHT = 590;
+        // 5音一般の呼叫键2编码代码 (label18 の X 276 から、呼叫键3 と同じ 144 右)
+        private const int FIVETONE_PANEL_HEIGHT = 420;
         private const int FIVETONE_PANEL_WIDTH = 890;
         private const int RELATEDITEMWIDTH = 180;
         // 2音テーブル (20語) の先頭アドレス (CEDef.CSTI_TONETBLSTART_ADDR)、ここまでの X 位置にも使う
@@ -446,12 +454,13 @@ namespace CE99
         private readonly string[] FIVETONESYSTEM_STR_TONEFORMAT = { "ZVEI1", "ZVEI2", "PZVEI", "DZVEI", "PDZVEI", "CCIR1", "CCIR2", "PCCIR", "EEA", "EIA", "NATEL", "USER" };
         private readonly string[] FIVETONESYSTEM_STR_MONISW = { "-", "打开", "关闭" };
         private readonly string[] FIVETONESYSTEM_STR_CHSW = { "-", "打开", "关闭" };
-        private readonly string[] FIVETONESYSTEM_STR_COD = FiveToneCodeTable("-");
-        private readonly string[] FIVETONESYSTEM_STR_COD_POPUP = FiveToneCodeTable("-");
+        // 群编码：セルは "--" か代码の番号 (fiveToneSystemFlexGrid_Click が int.Parse する)
+        private readonly string[] FIVETONESYSTEM_STR_COD = FiveToneCodeTable("--", "{0}");
+        private readonly string[] FIVETONESYSTEM_STR_COD_POPUP = FiveToneCodeTable("--", "ENC No.{0}");
         private readonly string[] FIVETONESYSTEM_STR_FLOW = { "-", "流程 1", "流程 2", "流程 3" };
         private readonly string[] FIVETONESYSTEM_STR_ANI = { "-", "前置", "后置", "前后" };
-        // 应答：0 なし、1・2、3～22 は ENC No.1～20
-        private readonly string[] FIVETONEDECODE_STR_TRANSPOND = FiveToneCodeTable("-", "应答", "ANI");
+        // 传送：0 なし、1～20 は编码 1～20、21 呼叫代码、22 ID代码 (fiveToneDecode_ChoiceTranspond の値)
+        private readonly string[] FIVETONEDECODE_STR_TRANSPOND = FiveToneCodeTable("-", "编码 - {0}", "呼叫代码", "ID代码");
         private readonly string[] FIVETONEDECODE_STR_CALLDISP = { "-", "ID", "代码", "ID+代码" };
         private readonly string[] FIVETONEDECODE_STR_MUTEMODE = { "-", "打开", "关闭" };
         private readonly string[] FIVETONEDECODE_STR_SCAN = { "-", "停止", "继续" };
