@@ -115,7 +115,13 @@ namespace Infragistics.Win.UltraWinDock
                 if (!m_hosts.TryGetValue(area, out host))
                 {
                     if (!show)
+                    {
+                        // Until its area first shows, a pane's control is on no form (not left where it was designed).
+                        foreach (DockableControlPane pane in area.ControlPanes())
+                            if (pane.Control.Parent != null)
+                                pane.Control.Parent.Controls.Remove(pane.Control);
                         continue;
+                    }
                     host = CreateHost(area, owner);
                 }
                 // A hidden area keeps its content, so closing from a handler inside it disposes nothing under that handler.
@@ -127,7 +133,7 @@ namespace Infragistics.Win.UltraWinDock
                 {
                     window.Location = area.m_floatingLocation;
                     if (!area.m_size.IsEmpty)
-                        window.Size = area.m_size;
+                        window.Size = area.m_size + Frame(window, host);
                     if (show && !window.Visible)
                         window.Show();
                     else if (!show && window.Visible)
@@ -192,7 +198,7 @@ namespace Infragistics.Win.UltraWinDock
                     m_hosts.Remove(area);
                 };
                 window.Move += delegate { if (window.Visible) area.m_floatingLocation = window.Location; };
-                window.Resize += delegate { if (window.Visible) area.m_size = window.Size; };
+                window.Resize += delegate { if (window.Visible) area.m_size = window.Size - Frame(window, host); };
                 host.Shell = window;
             }
             else
@@ -215,6 +221,14 @@ namespace Infragistics.Win.UltraWinDock
             }
             m_hosts.Add(area, host);
             return host;
+        }
+
+        /// <summary>What a floating window has around its panes' controls (border, caption, tab strip): the area's Size is theirs.</summary>
+        private static Size Frame(Form window, AreaHost host)
+        {
+            TabControl tabs = host.Content as TabControl;
+            Size frame = window.Size - window.ClientSize;
+            return tabs == null ? frame : frame + tabs.Size - tabs.DisplayRectangle.Size;
         }
 
         private void RaiseDockedSizeChanged(DockAreaPane area)

@@ -185,6 +185,23 @@ namespace CE99.Tests
 			Assert.True(m_cs.m_blEnableDisableBuf[ROW_CH1]);
 		}
 
+		// C-23: on the scan column the Related pane lists the scan settings, with its rows in view.
+		[Fact]
+		public void RelatedPaneListsTheColumnsItems()
+		{
+			C1.Win.C1FlexGrid.C1FlexGrid grid = (C1.Win.C1FlexGrid.C1FlexGrid)typeof(mainScreen)
+				.GetField("relatedItemGrid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(m_main);
+			m_cs.channelSettingGrid.Col = 10;
+			for (int i = 0; i < 20 && string.IsNullOrEmpty(grid[1, 1] as string); i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(100);
+			}
+
+			Assert.Equal("扫描恢复时间1", grid[1, 0]);
+			Assert.True(grid.ClientSize.Height >= grid.Rows[0].Height + grid.Rows[1].Height);
+		}
+
 		[Fact]
 		public void HexViewShowsTheImage()
 		{
@@ -197,6 +214,18 @@ namespace CE99.Tests
 			Assert.Equal("0A", m_cs.fileDataForm.fileDataGrid[1, 1]);
 			Assert.Equal("--", m_cs.fileDataForm.fileDataGrid[49, 16]);
 			Assert.False(m_cs.m_blFileDataOpen);
+		}
+
+		// C-24: a click in the grid brings its form in front of the hex view; Ctrl+F then brings the hex view back.
+		[Fact]
+		public void CtrlFBringsTheHexViewToTheFront()
+		{
+			Key(m_cs.channelSettingGrid, Keys.Control | Keys.F);
+			m_cs.BringToFront();
+			Key(m_cs.channelSettingGrid, Keys.Control | Keys.F);
+
+			Assert.True(m_cs.fileDataForm.Visible);
+			Assert.Equal(0, m_cs.fileDataForm.Parent.Controls.GetChildIndex(m_cs.fileDataForm));
 		}
 	}
 }

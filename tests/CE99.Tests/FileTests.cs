@@ -134,6 +134,13 @@ namespace CE99.Tests
 			return (ToolStripMenuItem)typeof(mainScreen).GetField(a_strName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(a_main);
 		}
 
+		// Whether the control shows on the window.
+		private static bool Shown(mainScreen a_main, string a_strName)
+		{
+			Control ctl = (Control)typeof(mainScreen).GetField(a_strName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(a_main);
+			return ctl.Visible && ctl.TopLevelControl == a_main;
+		}
+
 		private static void NoteGrid(mainScreen a_main)
 		{
 			C1.Win.C1FlexGrid.C1FlexGrid grid = a_main.channelSettingForm.channelSettingGrid;
@@ -367,7 +374,7 @@ namespace CE99.Tests
 			Note("shown", string.Join(",", new bool[] {
 				a_main.Controls.OfType<ToolStrip>().Single(t => t.GetType() == typeof(ToolStrip)).Visible,
 				a_main.Controls.OfType<StatusStrip>().Single().Visible,
-				Item(a_main, "relatedItemToolStripMenuItem").Checked,
+				Item(a_main, "relatedItemToolStripMenuItem").Checked, Shown(a_main, "relatedItemPanel"),
 				grid.Cols["col4"].Visible, grid.Cols["col5"].Visible, grid.Cols["col10"].Visible, grid.Cols["col11"].Visible }));
 			a_main.Close();
 		}
@@ -379,7 +386,7 @@ namespace CE99.Tests
 			AppDomain domain = Run("ViewStep");
 			try
 			{
-				Assert.Equal("False,False,False,False,False,False,True", domain.GetData("shown"));
+				Assert.Equal("False,False,False,False,False,False,False,True", domain.GetData("shown"));
 				Assert.Contains("COL_V04=0", File.ReadAllText(Ini));
 			}
 			finally

@@ -140,6 +140,8 @@ namespace CE99.Tests
 				Assert.Equal(i, Get<TabControl>("commonTab").SelectedIndex);
 			}
 			Assert.True(Get<DockableControlPane>("dcpCommon").IsVisible);
+			// The pane gets the area's size, so its OK/Cancel/Apply row shows without scrolling.
+			Assert.True(Get<Panel>("commonPanel").ClientSize.Height >= Get<Panel>("commonButtonPanel").Bottom);
 			ComboBox cmbResume = Get<ComboBox>("scanningCombo1");
 			Assert.Equal("4 秒", cmbResume.Text.Trim());
 

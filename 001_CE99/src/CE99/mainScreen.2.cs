@@ -57,6 +57,9 @@ namespace CE99
             }
             relatedItemGrid.Height = 220;
             relatedItemPanel.Height = 220;
+            // Mono counts a grid anchored top and bottom into the scrolling panel's height, which left the
+            // grid 0 high; fitted to the panel once the panel has its size, the anchors keep it filling it.
+            relatedItemGrid.Size = relatedItemPanel.ClientSize;
             relatedItemGrid.Rows[0].StyleFixedDisplay.Border.Color = System.Drawing.Color.Empty;
 
             relatedItemGrid[0, 0] = RELATEDITEM_NAMEHEADER;

@@ -599,11 +599,11 @@ namespace CloneEditor.CE99.Forms
 
 		#region ファイルデータ表示
 		/// <summary>
-		/// ファイルデータ(16進)表示画面を開く・閉じる
+		/// ファイルデータ(16進)表示画面を開く・閉じる(他の画面の後ろにある時は前面に出す)
 		/// </summary>
 		public void fileDataView()
 		{
-			if (fileDataForm.Visible)
+			if (fileDataForm.Visible && (fileDataForm.Parent == null || fileDataForm.Parent.Controls.GetChildIndex(fileDataForm) == 0))
 			{
 				fileDataForm.Hide();
 				return;
@@ -614,6 +614,7 @@ namespace CloneEditor.CE99.Forms
 				fileDataForm.MdiParent = this.MdiParent;
 			}
 			fileDataForm.Show();
+			fileDataForm.BringToFront();
 			m_blFileDataOpen = true;
 		}
 
