@@ -223,7 +223,8 @@ namespace C1.Win.C1FlexGrid
 					g.DrawLine(p, rect.Right - 1, rect.Top, rect.Right - 1, rect.Bottom - 1);
 				}
 			Rectangle text = Rectangle.Inflate(rect, -2, 0);
-			string s = m_values[r, c]?.ToString();
+			IFormattable value = m_values[r, c] as IFormattable;
+			string s = value != null ? value.ToString(Cols[c].Format, null) : m_values[r, c]?.ToString();
 			Image img = m_images[r, c];
 			if (img != null)
 			{
@@ -287,6 +288,12 @@ namespace C1.Win.C1FlexGrid
 					return true;
 			}
 			return base.IsInputKey(keyData);
+		}
+
+		// Typed characters are the grid's own, so that no label's mnemonic (&1, &X) takes them before KeyPress.
+		protected override bool IsInputChar(char charCode)
+		{
+			return true;
 		}
 
 		// The form's KeyDown handlers run first; what they leave unhandled moves the cursor.

@@ -144,6 +144,8 @@ namespace C1.Win.C1FlexGrid
 
 		internal string Name;
 		public string ComboList { get; set; }
+		// How a number in the column is drawn, e.g. "##0.00000"; null draws it as it is.
+		public string Format { get; set; }
 
 		// Reads the width in use, Cols.DefaultSize until one is set.
 		public int Width

@@ -1,5 +1,7 @@
 // Jobs C-15…C-24: the channel grid form, joined to mainScreen as mainScreen_Load joins it.
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -82,6 +84,45 @@ namespace CE99.Tests
 			Assert.Equal(145125000 / 6250, RxCode(ROW_CH1));
 			Assert.True(m_cs.m_blChangeFlg);
 			Assert.Equal(COL_RX, m_cs.m_iCoordinates_X);
+		}
+
+		// C-22: a digit typed on a cell, as the message loop hands it on: the window gets it unless
+		// PreProcessMessage takes it (the panels' labels have mnemonics such as &1).
+		[Fact]
+		public void TypedDigitOpensTheEditorAndIsKept()
+		{
+			m_cs.channelSettingGrid.Row = ROW_CH1;
+			m_cs.channelSettingGrid.Col = COL_RX;
+			Message msg = Message.Create(m_cs.channelSettingGrid.Handle, 0x0102, (IntPtr)'1', IntPtr.Zero);		// WM_CHAR
+			if (!m_cs.channelSettingGrid.PreProcessMessage(ref msg))
+			{
+				typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(m_cs.channelSettingGrid, new object[] { msg });
+			}
+
+			Assert.Equal("1", m_cs.channelSettingGrid.Editor?.Text);
+		}
+
+		// The grid as drawn on the screen.
+		private byte[] Drawn()
+		{
+			using (Bitmap bmp = new Bitmap(m_cs.channelSettingGrid.Width, m_cs.channelSettingGrid.Height))
+			using (MemoryStream ms = new MemoryStream())
+			{
+				m_cs.channelSettingGrid.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+				bmp.Save(ms, ImageFormat.Png);
+				return ms.ToArray();
+			}
+		}
+
+		// C-22: channel 1's 154 MHz of the template is drawn with five decimals, as the placeholder "---.-----".
+		[Fact]
+		public void FrequencyIsShownWithFiveDecimals()
+		{
+			byte[] bShown = Drawn();
+			m_cs.channelSettingGrid[ROW_CH1, COL_RX] = "154.00000";
+
+			Assert.Equal(bShown, Drawn());
 		}
 
 		[Fact]

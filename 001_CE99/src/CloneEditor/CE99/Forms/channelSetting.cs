@@ -117,6 +117,8 @@ namespace CloneEditor.CE99.Forms
 			channelSettingGrid.Cols[9].ComboList = CEDef.CSTSTR_CHNSET_POWERHIGH + "|" + CEDef.CSTSTR_CHNSET_POWERLOW;
 			channelSettingGrid.Cols[15].ComboList = CEDef.CSTSTR_CHNSET_LOCKOUTDIS + "|" + CEDef.CSTSTR_CHNSET_LOCKOUTBC + "|" + CEDef.CSTSTR_CHNSET_LOCKOUTBT;
 			channelSettingGrid.Cols[CSTI_CHNSET_SIGNALINGCOL].ComboList = m_strChnSetSigNumBuf;
+			// 受信・送信周波数は小数第５位まで表示 ("---.-----" と同じ桁)
+			channelSettingGrid.Cols[CSTI_CHNSET_RXCOL].Format = channelSettingGrid.Cols[CSTI_CHNSET_TXCOL].Format = "##0.00000";
 
 			m_csDisable = channelSettingGrid.Styles.Add(CSTSTR_CHNSET_DISABLESTYLE);
 			m_csDisable.BackColor = SystemColors.ControlLight;
