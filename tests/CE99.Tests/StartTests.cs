@@ -58,9 +58,10 @@ namespace CE99.Tests
 			}
 		}
 
-		// Starts CE99 with one argument and returns the title of its main window once it shows one with a file name.
+		// Starts CE99 with one argument and returns the title of the first new window that shows a file name.
 		private static string StartedTitle(string a_strOut, string a_strArg)
 		{
+			string[] before = WindowLines();
 			ProcessStartInfo info = new ProcessStartInfo("mono", "CE99.exe " + a_strArg) { WorkingDirectory = a_strOut, UseShellExecute = false };
 			using (Process proc = Process.Start(info))
 			{
@@ -69,14 +70,10 @@ namespace CE99.Tests
 					for (int i = 0; i < 120 && !proc.HasExited; i++)
 					{
 						System.Threading.Thread.Sleep(500);
-						ProcessStartInfo list = new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true };
-						using (Process xwininfo = Process.Start(list))
+						string strLine = WindowLines().FirstOrDefault(l => l.Contains(".c99 - ") && !before.Contains(l));
+						if (strLine != null)
 						{
-							string strLine = xwininfo.StandardOutput.ReadToEnd().Split('\n').FirstOrDefault(l => l.Contains(".c99 - "));
-							if (strLine != null)
-							{
-								return strLine;
-							}
+							return strLine;
 						}
 					}
 					return "";
@@ -89,6 +86,16 @@ namespace CE99.Tests
 					}
 					proc.WaitForExit();
 				}
+			}
+		}
+
+		// The windows on the X display, a line each (id, title, geometry).
+		private static string[] WindowLines()
+		{
+			ProcessStartInfo list = new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true };
+			using (Process xwininfo = Process.Start(list))
+			{
+				return xwininfo.StandardOutput.ReadToEnd().Split('\n');
 			}
 		}
 
