@@ -62,9 +62,15 @@ namespace CE99.Tests
 			m_main.Dispose();
 		}
 
+		// A field of the object's class or of a class it derives from (the transmit steps' controls are txAlignment's).
 		private static object Field(object a_obj, string a_strName)
 		{
-			return a_obj.GetType().GetField(a_strName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(a_obj);
+			FieldInfo field = null;
+			for (Type type = a_obj.GetType(); field == null; type = type.BaseType)
+			{
+				field = type.GetField(a_strName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			}
+			return field.GetValue(a_obj);
 		}
 
 		private static void Call(object a_obj, string a_strName, params object[] a_args)
@@ -179,13 +185,13 @@ namespace CE99.Tests
 		{
 			Align<highPowerAlignment>("basicAlignmentButton4_Click", frm =>
 			{
-				Button[] ptt = (Button[])Field(frm, "powerPTTButton");
+				Button[] ptt = (Button[])Field(frm, "adjPTTButton");
 				Click(ptt[2]);
-				Assert.Equal("发射", ((Label)Field(frm, "powerRXTXLabel")).Text);
-				((HScrollBar[])Field(frm, "powerSlideBar"))[2].Value = 77;
+				Assert.Equal("发射", ((Label)Field(frm, "adjRXTXLabel")).Text);
+				((HScrollBar[])Field(frm, "adjSlideBar"))[2].Value = 77;
 				Click(ptt[2]);
 				Thread.Sleep(300);
-				Click(Field(frm, "powerOKButton"));
+				Click(Field(frm, "adjOKButton"));
 			});
 
 			AssertByte(690, 77);
@@ -197,8 +203,8 @@ namespace CE99.Tests
 		{
 			Align<highPowerAlignment>("basicAlignmentButton5_Click", frm =>
 			{
-				((HScrollBar[])Field(frm, "powerSlideBar"))[0].Value = 11;
-				Click(Field(frm, "powerOKButton"));
+				((HScrollBar[])Field(frm, "adjSlideBar"))[0].Value = 11;
+				Click(Field(frm, "adjOKButton"));
 			});
 
 			AssertByte(693, 11);
@@ -235,8 +241,8 @@ namespace CE99.Tests
 		{
 			Align<modulationBalance>("Modulation_Balance_N_Click", frm =>
 			{
-				((HScrollBar[])Field(frm, "modBalSlideBar"))[4].Value = 99;
-				Click(Field(frm, "modBalOKButton"));
+				((HScrollBar[])Field(frm, "adjSlideBar"))[4].Value = 99;
+				Click(Field(frm, "adjOKButton"));
 			});
 
 			AssertByte(737, 99);
@@ -248,8 +254,8 @@ namespace CE99.Tests
 		{
 			Align<CtcssDcsAlignment>("ctcssNarrowDevButton_Click", frm =>
 			{
-				((HScrollBar[])Field(frm, "ctcssSlideBar"))[1].Value = 56;
-				Click(Field(frm, "ctcssOKButton"));
+				((HScrollBar[])Field(frm, "adjSlideBar"))[1].Value = 56;
+				Click(Field(frm, "adjOKButton"));
 			});
 
 			AssertByte(714, 56);
@@ -261,8 +267,8 @@ namespace CE99.Tests
 		{
 			Align<CtcssDcsAlignment>("dcsWideDevButton_Click", frm =>
 			{
-				((HScrollBar[])Field(frm, "ctcssSlideBar"))[1].Value = 55;
-				Click(Field(frm, "ctcssOKButton"));
+				((HScrollBar[])Field(frm, "adjSlideBar"))[1].Value = 55;
+				Click(Field(frm, "adjOKButton"));
 			});
 
 			AssertByte(719, 55);
