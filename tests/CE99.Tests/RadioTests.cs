@@ -100,10 +100,12 @@ namespace CE99.Tests
 		}
 
 		// Clicks a Radio menu item of the main screen and answers the dialogs it opens: the write question with
-		// Yes, the password dialog (shown by the communication thread) with the next of m_passwords, and the
-		// message boxes, whose texts are kept in m_messages, with OK.
+		// Yes, the password dialog with the next of m_passwords, and the message boxes, whose texts are kept in
+		// m_messages, with OK. Each dialog is answered once, on the thread that shows it (the password dialog
+		// and its message box come from the communication thread).
 		private void Menu(string a_strHandler)
 		{
+			var answered = new HashSet<Form>();
 			var tmAnswer = new System.Windows.Forms.Timer { Interval = 100 };
 			tmAnswer.Tick += delegate
 			{
@@ -112,15 +114,23 @@ namespace CE99.Tests
 					forms[i] = Application.OpenForms[i];
 				foreach (Form frm in forms)
 				{
-					if (frm.GetType().DeclaringType == typeof(MessageBox) && frm.Visible)
+					if (!frm.Visible || answered.Contains(frm))
+						continue;
+					if (frm.GetType().DeclaringType == typeof(MessageBox))
 					{
+						answered.Add(frm);
 						m_messages.Add((string)Field(frm, "msgbox_text"));
-						frm.DialogResult = DialogResult.Yes;
+						frm.BeginInvoke(new MethodInvoker(delegate { frm.DialogResult = DialogResult.Yes; }));
 					}
-					else if (frm is modePassword && frm.Visible)
+					else if (frm is modePassword)
 					{
-						frm.Controls["modePasswordText"].Text = m_passwords.Dequeue();
-						((Button)frm.Controls["modePasswordOKButton"]).PerformClick();
+						answered.Add(frm);
+						string strPassword = m_passwords.Dequeue();
+						frm.BeginInvoke(new MethodInvoker(delegate
+						{
+							frm.Controls["modePasswordText"].Text = strPassword;
+							((Button)frm.Controls["modePasswordOKButton"]).PerformClick();
+						}));
 					}
 				}
 			};
