@@ -11,13 +11,13 @@ using System.Threading;
 using System.Windows.Forms;
 using CE99;
 using Xunit;
+using static CE99.Tests.CE99Run;
 
 namespace CE99.Tests
 {
 	public class AlignmentTests : IDisposable
 	{
 		private readonly string m_strDir;
-		private readonly string m_strOut = Path.GetDirectoryName(typeof(AlignmentTests).Assembly.Location);
 		private readonly mainScreen m_main;
 		private Process m_radio;
 		private readonly List<string> m_messages = new List<string>();
@@ -40,18 +40,13 @@ namespace CE99.Tests
 			m_main.m_BaudRate = 9600;
 
 			// The band template with its alignment bytes 683-761 set and the checksum 762-763 wrong.
-			m_bImage = File.ReadAllBytes(Path.Combine(m_strOut, "defaultua.c99"));
+			m_bImage = File.ReadAllBytes(Path.Combine(Out, "defaultua.c99"));
 			for (int i = 683; i < 762; i++)
 				m_bImage[i] = (byte)(i * 3);
 			m_bImage[762] = 0x12;
 			m_bImage[763] = 0x34;
 			File.WriteAllBytes(Path.Combine(m_strDir, "radio.c99"), m_bImage);
-			var start = new ProcessStartInfo("mono", "\"" + Path.Combine(m_strOut, "RadioStub.exe") + "\" --port COM3 --image radio.c99");
-			start.UseShellExecute = false;
-			start.WorkingDirectory = m_strDir;
-			m_radio = Process.Start(start);
-			for (int i = 0; i < 200 && !File.Exists(Path.Combine(m_strDir, "COM3")); i++)
-				Thread.Sleep(50);
+			m_radio = StartRadio(m_strDir, "");
 		}
 
 		public void Dispose()
@@ -60,17 +55,6 @@ namespace CE99.Tests
 			m_radio.WaitForExit();
 			m_radio.Dispose();
 			m_main.Dispose();
-		}
-
-		// A field of the object's class or of a class it derives from (the transmit steps' controls are txAlignment's).
-		private static object Field(object a_obj, string a_strName)
-		{
-			FieldInfo field = null;
-			for (Type type = a_obj.GetType(); field == null; type = type.BaseType)
-			{
-				field = type.GetField(a_strName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-			}
-			return field.GetValue(a_obj);
 		}
 
 		private static void Call(object a_obj, string a_strName, params object[] a_args)
@@ -95,10 +79,7 @@ namespace CE99.Tests
 			var tmAnswer = new System.Windows.Forms.Timer { Interval = 100 };
 			tmAnswer.Tick += delegate
 			{
-				Form[] forms = new Form[Application.OpenForms.Count];
-				for (int i = 0; i < forms.Length; i++)
-					forms[i] = Application.OpenForms[i];
-				foreach (Form frm in forms)
+				foreach (Form frm in OpenForms())
 				{
 					if (frm.GetType().DeclaringType == typeof(MessageBox) && frm.Visible)
 					{

@@ -23,7 +23,7 @@ namespace CE99.Tests
 		{
 			m_main = new mainScreen(true);
 			m_cs = m_main.channelSettingForm;
-			m_cs.m_ceRomDataObj.ReadFile(Path.Combine(Path.GetDirectoryName(typeof(mainScreen).Assembly.Location), "defaultvc.c99"));
+			m_cs.m_ceRomDataObj.ReadFile(Path.Combine(CE99Run.Out, "defaultvc.c99"));
 			m_main.Show();
 		}
 

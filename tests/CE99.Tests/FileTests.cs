@@ -10,12 +10,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using CE99;
 using Xunit;
+using static CE99.Tests.CE99Run;
 
 namespace CE99.Tests
 {
 	public class FileTests : IDisposable
 	{
-		private static readonly string Out = Path.GetDirectoryName(typeof(mainScreen).Assembly.Location);
 		private static readonly string Ini = Path.Combine(Out, "CE99.INI");
 		private readonly string m_strDir = Path.Combine(Path.GetTempPath(), "ce99file-" + Guid.NewGuid().ToString("N"));
 
@@ -50,16 +50,7 @@ namespace CE99.Tests
 		// the column dialog. The values the step notes come back.
 		private static AppDomain Run(string a_strStep, params string[] a_answers)
 		{
-			AppDomainSetup setup = new AppDomainSetup();
-			setup.ApplicationBase = Out;
-			setup.ConfigurationFile = Path.Combine(Out, "CE99.exe.config");
-			AppDomain domain = AppDomain.CreateDomain("CE99", null, setup);
-			domain.SetData("step", a_strStep);
-			domain.SetData("answers", a_answers);
-			domain.DoCallBack(Watch);
-			domain.ExecuteAssemblyByName("CE99");
-			Assert.Null(domain.GetData("error"));
-			return domain;
+			return Domain(Watch, "step", a_strStep, "answers", a_answers);
 		}
 
 		private static void Note(string a_strKey, object a_value)

@@ -15,7 +15,6 @@ namespace CE99.Tests
 	public class HelpTests : IDisposable
 	{
 		private const int WM_KEYDOWN = 0x100;
-		private readonly string m_strOut = Path.GetDirectoryName(typeof(mainScreen).Assembly.Location);
 		private readonly string m_strLog = Path.Combine(Path.GetTempPath(), "ce99help" + Guid.NewGuid().ToString("N") + ".log");
 
 		public HelpTests()
@@ -36,14 +35,14 @@ namespace CE99.Tests
 		public void F1InCommonFieldAsksViewerForItsTopic()
 		{
 			RunCE99(F1InScanningCombo2);
-			Assert.Equal(m_strOut + "//CE99.chm::/Ce99_CM_Scanning\\HLP_SCN_RESUME2.htm", WaitForRequest());
+			Assert.Equal(CE99Run.Out + "//CE99.chm::/Ce99_CM_Scanning\\HLP_SCN_RESUME2.htm", WaitForRequest());
 		}
 
 		[Fact]
 		public void HelpTopicsMenuAsksViewerForChannelTopic()
 		{
 			RunCE99(ClickHelpTopics);
-			Assert.Equal(m_strOut + "//CE99.chm::/Ce99_Main\\HLP_CHAN_NR.htm", WaitForRequest());
+			Assert.Equal(CE99Run.Out + "//CE99.chm::/Ce99_Main\\HLP_CHAN_NR.htm", WaitForRequest());
 		}
 
 		[Fact]
@@ -69,15 +68,9 @@ namespace CE99.Tests
 		// Returns what a_act put into "result".
 		private object RunCE99(CrossAppDomainDelegate a_act)
 		{
-			AppDomainSetup setup = new AppDomainSetup();
-			setup.ApplicationBase = m_strOut;
-			setup.ConfigurationFile = Path.Combine(m_strOut, "CE99.exe.config");
-			AppDomain domain = AppDomain.CreateDomain("CE99", null, setup);
+			AppDomain domain = CE99Run.Domain(a_act);
 			try
 			{
-				domain.DoCallBack(a_act);
-				domain.ExecuteAssemblyByName("CE99");
-				Assert.Null(domain.GetData("error"));
 				return domain.GetData("result");
 			}
 			finally

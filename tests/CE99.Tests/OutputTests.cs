@@ -46,23 +46,21 @@ namespace CE99.Tests
 
 		private static object[] Run(byte a_bFirm, CrossAppDomainDelegate a_watch, params string[] a_strResults)
 		{
-			string strOut = Path.GetDirectoryName(typeof(mainScreen).Assembly.Location);
 			string strFile = WriteFile(a_bFirm);
-			AppDomainSetup setup = new AppDomainSetup();
-			setup.ApplicationBase = strOut;
-			setup.ConfigurationFile = Path.Combine(strOut, "CE99.exe.config");
-			AppDomain domain = AppDomain.CreateDomain("CE99", null, setup);
 			try
 			{
-				domain.SetData("file", strFile);
-				domain.DoCallBack(a_watch);
-				domain.ExecuteAssembly(Path.Combine(strOut, "CE99.exe"));
-				Assert.Null(domain.GetData("error"));
-				return a_strResults.Select(s => domain.GetData(s)).ToArray();
+				AppDomain domain = CE99Run.Domain(a_watch, "file", strFile);
+				try
+				{
+					return a_strResults.Select(s => domain.GetData(s)).ToArray();
+				}
+				finally
+				{
+					AppDomain.Unload(domain);
+				}
 			}
 			finally
 			{
-				AppDomain.Unload(domain);
 				File.Delete(strFile);
 			}
 		}
@@ -198,7 +196,7 @@ namespace CE99.Tests
 		// The PDF printer's text of the newest PDF in out/PDF that is not in a_strOld, once its print job is done.
 		private static string PrintedText(string[] a_strOld)
 		{
-			string strDir = Path.Combine(Path.GetDirectoryName(typeof(mainScreen).Assembly.Location), "PDF");
+			string strDir = Path.Combine(CE99Run.Out, "PDF");
 			for (int i = 0; i < 60; i++)
 			{
 				System.Threading.Thread.Sleep(500);
@@ -229,7 +227,7 @@ namespace CE99.Tests
 		[Fact]
 		public void PreviewDrawsThreePagesAndPrintAfterItGivesThePdf()
 		{
-			string strDir = Path.Combine(Path.GetDirectoryName(typeof(mainScreen).Assembly.Location), "PDF");
+			string strDir = Path.Combine(CE99Run.Out, "PDF");
 			string[] strOld = Directory.Exists(strDir) ? Directory.GetFiles(strDir, "*.pdf") : new string[0];
 			object[] result = Run(0x01, WatchPreview, "preview", "channels");
 			string[] channels = ((string)result[1]).Split('\n').Where(s => System.Text.RegularExpressions.Regex.IsMatch(s, "^ +[0-9]+ ")).ToArray();

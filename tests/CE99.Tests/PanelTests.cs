@@ -24,7 +24,7 @@ namespace CE99.Tests
 		// The band template with firmware 2.00 (5-tone menu), as the file the test opens.
 		public PanelTests()
 		{
-			m_bImage = File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(typeof(mainScreen).Assembly.Location), "defaultvc.c99"));
+			m_bImage = File.ReadAllBytes(Path.Combine(CE99Run.Out, "defaultvc.c99"));
 			m_bImage[0] = 0x02;
 		}
 

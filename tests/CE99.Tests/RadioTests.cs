@@ -6,11 +6,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using CE99;
 using CloneEditor.CE99.Forms;
 using Xunit;
+using static CE99.Tests.CE99Run;
 
 namespace CE99.Tests
 {
@@ -19,7 +19,6 @@ namespace CE99.Tests
 		private const int ROW_CH1 = 2, COL_RX = 3;
 		private const int FLASH_SIZE = 774;
 		private readonly string m_strDir;
-		private readonly string m_strOut = Path.GetDirectoryName(typeof(RadioTests).Assembly.Location);
 		private readonly mainScreen m_main;
 		private readonly channelSetting m_cs;
 		private Process m_radio;
@@ -49,14 +48,14 @@ namespace CE99.Tests
 				m_radio.Dispose();
 			}
 			m_main.Dispose();
-			Directory.SetCurrentDirectory(m_strOut);
+			Directory.SetCurrentDirectory(Out);
 			Directory.Delete(m_strDir, true);
 		}
 
 		// The 400-450 MHz band template with channel 1 on 420 MHz and the alignment bytes set.
 		private byte[] Image()
 		{
-			byte[] bImage = File.ReadAllBytes(Path.Combine(m_strOut, "defaultua.c99"));
+			byte[] bImage = File.ReadAllBytes(Path.Combine(Out, "defaultua.c99"));
 			int iCode = 420000000 / 6250;
 			bImage[27 + 9] = bImage[27 + 11] = (byte)((iCode >> 8) & 0xFF);
 			bImage[27 + 10] = bImage[27 + 12] = (byte)(iCode & 0xFF);
@@ -68,12 +67,7 @@ namespace CE99.Tests
 		private void StartRadio(byte[] a_bImage, string a_strArgs)
 		{
 			File.WriteAllBytes(Path.Combine(m_strDir, "radio.c99"), a_bImage);
-			var start = new ProcessStartInfo("mono", "\"" + Path.Combine(m_strOut, "RadioStub.exe") + "\" --port COM3 --image radio.c99 " + a_strArgs);
-			start.UseShellExecute = false;
-			start.WorkingDirectory = m_strDir;
-			m_radio = Process.Start(start);
-			for (int i = 0; i < 200 && !File.Exists(Path.Combine(m_strDir, "COM3")); i++)
-				Thread.Sleep(50);
+			m_radio = CE99Run.StartRadio(m_strDir, a_strArgs);
 		}
 
 		private byte[] RadioImage()
@@ -88,17 +82,6 @@ namespace CE99.Tests
 			return bPart;
 		}
 
-		private static object Field(object a_obj, string a_strName)
-		{
-			for (Type t = a_obj.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo fi = t.GetField(a_strName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				if (fi != null)
-					return fi.GetValue(a_obj);
-			}
-			throw new MissingFieldException(a_obj.GetType().Name, a_strName);
-		}
-
 		// Clicks a Radio menu item of the main screen and answers the dialogs it opens: the write question with
 		// Yes, the password dialog with the next of m_passwords, and the message boxes, whose texts are kept in
 		// m_messages, with OK. Each dialog is answered once, on the thread that shows it (the password dialog
@@ -109,10 +92,7 @@ namespace CE99.Tests
 			var tmAnswer = new System.Windows.Forms.Timer { Interval = 100 };
 			tmAnswer.Tick += delegate
 			{
-				Form[] forms = new Form[Application.OpenForms.Count];
-				for (int i = 0; i < forms.Length; i++)
-					forms[i] = Application.OpenForms[i];
-				foreach (Form frm in forms)
+				foreach (Form frm in OpenForms())
 				{
 					if (!frm.Visible || answered.Contains(frm))
 						continue;
@@ -206,7 +186,7 @@ namespace CE99.Tests
 		{
 			byte[] bImage = Image();
 			StartRadio(bImage, "");
-			m_cs.m_ceRomDataObj.ReadFile(Path.Combine(m_strOut, "defaultui.c99"));
+			m_cs.m_ceRomDataObj.ReadFile(Path.Combine(Out, "defaultui.c99"));
 			m_main.fromDatatoGrid();
 
 			Menu("downloadToolStripMenuItem_Click");

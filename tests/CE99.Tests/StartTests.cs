@@ -17,16 +17,9 @@ namespace CE99.Tests
 		[Fact]
 		public void StartShowsMainWindowWithChannelGrid()
 		{
-			string strOut = Path.GetDirectoryName(typeof(mainScreen).Assembly.Location);
-			AppDomainSetup setup = new AppDomainSetup();
-			setup.ApplicationBase = strOut;
-			setup.ConfigurationFile = Path.Combine(strOut, "CE99.exe.config");
-			AppDomain domain = AppDomain.CreateDomain("CE99", null, setup);
+			AppDomain domain = CE99Run.Domain(WatchStart);
 			try
 			{
-				domain.DoCallBack(WatchStart);
-				domain.ExecuteAssemblyByName("CE99");
-				Assert.Null(domain.GetData("error"));
 				Assert.Equal("shown", domain.GetData("state"));
 				Assert.Equal(16, domain.GetData("channels"));
 				Assert.Equal("16", domain.GetData("lastChannel"));
@@ -44,25 +37,24 @@ namespace CE99.Tests
 		[Fact]
 		public void StartOpensTheFileNamedOnItsCommandLine()
 		{
-			string strOut = Path.GetDirectoryName(typeof(mainScreen).Assembly.Location);
 			string strName = "ce99arg" + Guid.NewGuid().ToString("N") + ".c99";
-			File.Copy(Path.Combine(strOut, "defaultua.c99"), Path.Combine(strOut, strName));
+			File.Copy(Path.Combine(CE99Run.Out, "defaultua.c99"), Path.Combine(CE99Run.Out, strName));
 			try
 			{
-				Assert.Contains("\\" + strName + " - ", StartedTitle(strOut, strName));
-				Assert.Contains("\\defaultvc.c99 - ", StartedTitle(strOut, "none" + strName));
+				Assert.Contains("\\" + strName + " - ", StartedTitle(strName));
+				Assert.Contains("\\defaultvc.c99 - ", StartedTitle("none" + strName));
 			}
 			finally
 			{
-				File.Delete(Path.Combine(strOut, strName));
+				File.Delete(Path.Combine(CE99Run.Out, strName));
 			}
 		}
 
 		// Starts CE99 with one argument and returns the title of the first new window that shows a file name.
-		private static string StartedTitle(string a_strOut, string a_strArg)
+		private static string StartedTitle(string a_strArg)
 		{
 			string[] before = WindowLines();
-			ProcessStartInfo info = new ProcessStartInfo("mono", "CE99.exe " + a_strArg) { WorkingDirectory = a_strOut, UseShellExecute = false };
+			ProcessStartInfo info = new ProcessStartInfo("mono", "CE99.exe " + a_strArg) { WorkingDirectory = CE99Run.Out, UseShellExecute = false };
 			using (Process proc = Process.Start(info))
 			{
 				try
