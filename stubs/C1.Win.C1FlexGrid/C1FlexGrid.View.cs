@@ -380,7 +380,9 @@ namespace C1.Win.C1FlexGrid
 			};
 			editor.KeyDown += EditorKeyDown;
 			editor.KeyPress += EditorKeyPress;
-			editor.Leave += delegate { FinishEdit(); };
+			// Committed when the editor loses the focus, also to a dialog (which raises no Leave under Mono), unless
+			// its window is being destroyed.
+			editor.LostFocus += delegate { if (TopLevelControl == null || !TopLevelControl.Disposing) FinishEdit(); };
 			editor.Focus();
 			TextBox box = editor as TextBox;
 			if (first != '\0')

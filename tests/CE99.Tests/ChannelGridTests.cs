@@ -1,9 +1,11 @@
 // Jobs C-15…C-24: the channel grid form, joined to mainScreen as mainScreen_Load joins it.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using CE99;
@@ -257,16 +259,67 @@ namespace CE99.Tests
 			Assert.False(m_cs.m_blFileDataOpen);
 		}
 
-		// C-24: a click in the grid brings its form in front of the hex view; Ctrl+F then brings the hex view back.
-		[Fact]
-		public void CtrlFBringsTheHexViewToTheFront()
-		{
-			Key(m_cs.channelSettingGrid, Keys.Control | Keys.F);
-			m_cs.BringToFront();
-			Key(m_cs.channelSettingGrid, Keys.Control | Keys.F);
+		[DllImport("libX11")]
+		private static extern int XQueryTree(IntPtr a_display, IntPtr a_window, out IntPtr a_root, out IntPtr a_parent, out IntPtr a_children, out int a_iCount);
 
-			Assert.True(m_cs.fileDataForm.Visible);
-			Assert.Equal(0, m_cs.fileDataForm.Parent.Controls.GetChildIndex(m_cs.fileDataForm));
+		private static IntPtr XDisplay
+		{
+			get { return (IntPtr)Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms").GetField("DisplayHandle", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null); }
+		}
+
+		// The X windows from the control's up to the root.
+		private static List<IntPtr> XAncestors(Control a_ctl)
+		{
+			List<IntPtr> windows = new List<IntPtr>();
+			IntPtr root, children;
+			int iCount;
+			for (IntPtr w = a_ctl.Handle; w != IntPtr.Zero; XQueryTree(XDisplay, w, out root, out w, out children, out iCount))
+				windows.Add(w);
+			return windows;
+		}
+
+		// Whether X shows a_upper over a_lower: their windows under the first common one, in its bottom-to-top list.
+		private static bool Above(Control a_upper, Control a_lower)
+		{
+			List<IntPtr> upper = XAncestors(a_upper), lower = XAncestors(a_lower);
+			int iUpper = upper.FindIndex(lower.Contains), iLower = lower.IndexOf(upper[iUpper]);
+			IntPtr root, parent, children;
+			int iCount;
+			XQueryTree(XDisplay, upper[iUpper], out root, out parent, out children, out iCount);
+			List<IntPtr> stack = new List<IntPtr>();
+			for (int i = 0; i < iCount; i++)
+				stack.Add(Marshal.ReadIntPtr(children, i * IntPtr.Size));
+			return stack.IndexOf(upper[iUpper - 1]) > stack.IndexOf(lower[iLower - 1]);
+		}
+
+		// Ctrl+F where the keyboard is: the channel grid or the hex view's grid.
+		private void CtrlF()
+		{
+			Key(m_cs.fileDataForm.fileDataGrid.Focused ? m_cs.fileDataForm.fileDataGrid : m_cs.channelSettingGrid, Keys.Control | Keys.F);
+			for (int i = 0; i < 5; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(50);
+			}
+		}
+
+		// C-24: each Ctrl+F opens the hex view over the grid, as X shows it, or closes it; once a click in the grid has
+		// brought its form in front, Ctrl+F brings the hex view back.
+		[Fact]
+		public void CtrlFOpensTheHexViewInFrontOrClosesIt()
+		{
+			bool[] blInFront = new bool[4];
+			for (int i = 0; i < 4; i++)
+			{
+				CtrlF();
+				blInFront[i] = m_cs.fileDataForm.Visible && Above(m_cs.fileDataForm, m_cs);
+			}
+			CtrlF();
+			m_cs.BringToFront();
+			CtrlF();
+
+			Assert.Equal(new[] { true, false, true, false }, blInFront);
+			Assert.True(m_cs.fileDataForm.Visible && Above(m_cs.fileDataForm, m_cs));
 		}
 	}
 }

@@ -140,8 +140,8 @@ namespace CE99.Tests
 			Note("channels", grid.Rows.Count - grid.Rows.Fixed);
 		}
 
-		// As a user edits a cell: F2 opens the grid's editor, Enter commits it.
-		private static void EditRx1(mainScreen a_main, string a_strText)
+		// As a user edits a cell: F2 opens the grid's editor, the text is typed, Enter (unless a_blOpen) commits it.
+		private static void EditRx1(mainScreen a_main, string a_strText, bool a_blOpen = false)
 		{
 			C1.Win.C1FlexGrid.C1FlexGrid grid = a_main.channelSettingForm.channelSettingGrid;
 			MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -149,7 +149,8 @@ namespace CE99.Tests
 			grid.Col = 3;
 			onKeyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.F2) });
 			grid.Editor.Text = a_strText;
-			onKeyDown.Invoke(grid.Editor, new object[] { new KeyEventArgs(Keys.Enter) });
+			if (!a_blOpen)
+				onKeyDown.Invoke(grid.Editor, new object[] { new KeyEventArgs(Keys.Enter) });
 		}
 
 		private static void OpenStep(mainScreen a_main)
@@ -245,6 +246,34 @@ namespace CE99.Tests
 				Assert.NotEqual(bBefore, bAfter);
 				Assert.Equal(bAfter, File.ReadAllBytes(strCopy));
 				Assert.Equal(strCopy + " - CE99", domain.GetData("title"));
+			}
+			finally
+			{
+				AppDomain.Unload(domain);
+			}
+		}
+
+		// C-08/C-22: the editor still open on RX1 when Save As shows its dialog; the typed value is saved, so closing asks
+		// nothing ("No" would answer 是否保存变更? for an edit that landed after the save).
+		private static void SaveAsOpenEditorStep(mainScreen a_main)
+		{
+			Item(a_main, "openToolStripMenuItem").PerformClick();
+			EditRx1(a_main, "149", true);
+			Item(a_main, "saveAsToolStripMenuItem").PerformClick();
+			a_main.Close();
+		}
+
+		[Fact]
+		public void SaveAsWithTheEditorOpenWritesTheTypedValue()
+		{
+			string strPath = C99("a.c99", 150.0);
+			string strCopy = Path.Combine(m_strDir, "b.c99");
+			AppDomain domain = Run("SaveAsOpenEditorStep", strPath, strCopy, "No");
+			try
+			{
+				byte[] bCopy = File.ReadAllBytes(strCopy);
+				Assert.Equal(149000000 / 6250, bCopy[36] << 8 | bCopy[37]);
+				Assert.Null(domain.GetData("message"));
 			}
 			finally
 			{

@@ -19,7 +19,8 @@ namespace CE99.Tests
 	{
 		// A 1123-byte image: firmware a_bFirm.00, VHF 134-174 MHz, channels 1 and 3 in use,
 		// side key 1 = scan (5), DTMF code "123"; 5-tone system 1 monitor key = on (1),
-		// decode 1 code "34", encode 1 code "12" (first digit in the low nibble of the last code byte).
+		// decode 1 code "34", encode 1 code "12" (first digit in the low nibble of the last code byte);
+		// 5音列表: ZVEI1 period 70 ms and gap 2 (× 2.5 ms), user tone 0 = 3000 Hz.
 		private static string WriteFile(byte a_bFirm)
 		{
 			byte[] bImage = new byte[1123];
@@ -34,6 +35,7 @@ namespace CE99.Tests
 			bImage[870] = 0x04;
 			bImage[967] = bImage[968] = bImage[969] = 0xFF; bImage[970] = 0x43;
 			bImage[1003] = 0x02; bImage[1007] = 0x21;
+			bImage[816] = 70; bImage[817] = 2; bImage[840] = 0x0B; bImage[841] = 0xB8;
 			string strPath = Path.Combine(Path.GetTempPath(), "ce99out" + Guid.NewGuid().ToString("N") + ".c99");
 			File.WriteAllBytes(strPath, bImage);
 			return strPath;
@@ -249,6 +251,8 @@ namespace CE99.Tests
 			Assert.Contains(Line("硬件版本", "2.00"), lines);
 			Assert.Contains("[5音通用]", lines);
 			Assert.Contains("[5音编码]", lines);
+			Assert.Contains(Line("ZVEI1", "70", "5.0"), lines);
+			Assert.Contains(Line("音频 0", "3000 Hz"), lines);
 			Assert.Contains(Line("1", "ZVEI1", "打开", "-", "-", "-", "--", "--", "--", "-", "-", "-", "-", "-", "-", "-", "-", "-", "-"), lines);
 			Assert.Contains(Line("1", "34", "-", "-", "-", "-", "-", "-", "单次", "-", "-", "-"), lines);
 			Assert.Contains(Line("1", "12", "-", "-", "-"), lines);

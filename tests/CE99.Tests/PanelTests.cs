@@ -142,6 +142,7 @@ namespace CE99.Tests
 			Assert.True(Get<DockableControlPane>("dcpCommon").IsVisible);
 			// The pane gets the area's size, so its OK/Cancel/Apply row shows without scrolling.
 			Assert.True(Get<Panel>("commonPanel").ClientSize.Height >= Get<Panel>("commonButtonPanel").Bottom);
+			Assert.True(Get<Panel>("commonPanel").ClientSize.Width >= Get<Panel>("commonButtonPanel").Right);
 			ComboBox cmbResume = Get<ComboBox>("scanningCombo1");
 			Assert.Equal("4 秒", cmbResume.Text.Trim());
 

@@ -430,18 +430,18 @@ namespace CE99
                     break;
 
                 case FIVETONE_GROUP + 1:
-                    // 格式,音长,间隙
+                    // 格式,音长,间隙（画面と同じく間隔は2.5ms単位）
                     for (int i = 0; i < TONE_FORMAT_LIST.Length; i++)
                     {
                         a_names.Add(TONE_FORMAT_LIST[i]);
-                        a_lines.Add(MakeLine(TONE_FORMAT_LIST[i], GetFlash(FIVETONE_TABLE_ADDR + i * 2, 0, 8).ToString(), GetFlash(FIVETONE_TABLE_ADDR + i * 2 + 1, 0, 8).ToString()));
+                        a_lines.Add(MakeLine(TONE_FORMAT_LIST[i], GetFlash(FIVETONE_TABLE_ADDR + i * 2, 0, 8).ToString(), (GetFlash(FIVETONE_TABLE_ADDR + i * 2 + 1, 0, 8) * 2.5).ToString("##0.0")));
                     }
-                    // 用户音频 0～E
+                    // 用户音频 0～E（Hz、画面と同じ値）
                     for (int i = 0; i < 15; i++)
                     {
                         string strName = string.Format("音频 {0:X}", i);
                         a_names.Add(strName);
-                        a_lines.Add(MakeLine(strName, string.Format("{0:###0.0} Hz", m_ceRomDataObj.Get2byteFlashData(FIVETONE_USERTONE_ADDR + i * 2, 0, 16) / 10.0)));
+                        a_lines.Add(MakeLine(strName, string.Format("{0} Hz", m_ceRomDataObj.Get2byteFlashData(FIVETONE_USERTONE_ADDR + i * 2, 0, 16))));
                     }
                     break;
 

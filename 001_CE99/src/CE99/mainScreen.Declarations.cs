@@ -264,7 +264,8 @@ namespace CE99
         private const int COMMONTABHEIGHT = 48;
         // 5音一般の呼叫键2编码代码 (label18 の X 276 から、呼叫键3 と同じ 144 右)
         private const int FIVETONE_PANEL_HEIGHT = 420;
-        private const int FIVETONE_PANEL_WIDTH = 890;
+        // 設定画面のボタン欄の幅 (共通パネル 888 から、サイズ変更時と同じく 32 を引く)
+        private const int FIVETONE_PANEL_WIDTH = 856;
         private const int RELATEDITEMWIDTH = 180;
         // 2音テーブル (20語) の先頭アドレス (CEDef.CSTI_TONETBLSTART_ADDR)、ここまでの X 位置にも使う
         private const int TONEAREAHEIGHT = CEDef.CSTI_TONETBLSTART_ADDR;

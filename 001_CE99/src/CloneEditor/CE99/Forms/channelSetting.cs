@@ -616,7 +616,10 @@ namespace CloneEditor.CE99.Forms
 				fileDataForm.MdiParent = this.MdiParent;
 			}
 			fileDataForm.Show();
+			// 再表示した子画面は重ね順が更新されないため、一度後ろにしてから前面に出す。キー入力はGridに残す
+			fileDataForm.SendToBack();
 			fileDataForm.BringToFront();
+			channelSettingGrid.Focus();
 			m_blFileDataOpen = true;
 		}
 
