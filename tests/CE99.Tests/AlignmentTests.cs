@@ -28,11 +28,7 @@ namespace CE99.Tests
 			m_strDir = Path.Combine(Path.GetTempPath(), "ce99align" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(m_strDir);
 			Directory.SetCurrentDirectory(m_strDir);
-			// Mono's WebBrowser breaks when an earlier test's undisposed dialog is finalized while a new one
-			// navigates (NullReferenceException in WebBrowser.Navigate), so those are finalized first.
-			GC.Collect();
-			GC.WaitForPendingFinalizers();
-			m_main = new mainScreen(false);
+			m_main = NewMain(false);
 			// mainScreen_Load sets up the panels that fromDatatoGrid fills after the alignment read.
 			m_main.Show();
 			Application.DoEvents();

@@ -20,6 +20,9 @@ namespace CE99.Tests
 		// caller unloads the domain once it has read what was noted there.
 		public static AppDomain Domain(CrossAppDomainDelegate a_watch, params object[] a_data)
 		{
+			// As in NewMain: the earlier windows are finalized before CE99 makes its own.
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
 			AppDomainSetup setup = new AppDomainSetup();
 			setup.ApplicationBase = Out;
 			setup.ConfigurationFile = Path.Combine(Out, "CE99.exe.config");
@@ -40,6 +43,17 @@ namespace CE99.Tests
 				AppDomain.Unload(domain);
 				throw;
 			}
+		}
+
+		// A main window in this domain, made once the windows of earlier tests are finalized: Mono can abort
+		// (assertion in marshal.c) when System.Drawing marshals a new delegate while the finalizer thread frees
+		// those of a dead window, and its WebBrowser breaks when an undisposed dialog is finalized while a new
+		// one navigates.
+		public static mainScreen NewMain(bool a_blArg)
+		{
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			return new mainScreen(a_blArg);
 		}
 
 		// The radio stand-in on ./COM3 in a_strDir, with the image radio.c99 there; returns once COM3 is linked.

@@ -23,7 +23,7 @@ namespace CE99.Tests
 		// As Program.Main rebuilds the window: the image is handed in, then Load joins the grid form.
 		public ChannelGridTests()
 		{
-			m_main = new mainScreen(true);
+			m_main = CE99Run.NewMain(true);
 			m_cs = m_main.channelSettingForm;
 			m_cs.m_ceRomDataObj.ReadFile(Path.Combine(CE99Run.Out, "defaultvc.c99"));
 			m_main.Show();

@@ -51,7 +51,7 @@ namespace CE99.Tests
 		{
 			m_strFile = Path.Combine(Path.GetTempPath(), "ce99panel" + Guid.NewGuid().ToString("N") + ".c99");
 			File.WriteAllBytes(m_strFile, m_bImage);
-			m_main = new mainScreen(true);
+			m_main = CE99Run.NewMain(true);
 			m_main.editFileName = m_strFile;
 			Rom.ReadFile(m_strFile);
 			Rom.ExpandRomData();

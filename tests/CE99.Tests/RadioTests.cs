@@ -30,7 +30,7 @@ namespace CE99.Tests
 			m_strDir = Path.Combine(Path.GetTempPath(), "ce99radio" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(m_strDir);
 			Directory.SetCurrentDirectory(m_strDir);
-			m_main = new mainScreen(false);
+			m_main = NewMain(false);
 			m_main.Show();
 			Application.DoEvents();
 			m_cs = m_main.channelSettingForm;
