@@ -20,9 +20,7 @@ namespace CE99.Tests
 		// caller unloads the domain once it has read what was noted there.
 		public static AppDomain Domain(CrossAppDomainDelegate a_watch, params object[] a_data)
 		{
-			// As in NewMain: the earlier windows are finalized before CE99 makes its own.
-			GC.Collect();
-			GC.WaitForPendingFinalizers();
+			FinalizeEarlierWindows();
 			AppDomainSetup setup = new AppDomainSetup();
 			setup.ApplicationBase = Out;
 			setup.ConfigurationFile = Path.Combine(Out, "CE99.exe.config");
@@ -45,14 +43,19 @@ namespace CE99.Tests
 			}
 		}
 
-		// A main window in this domain, made once the windows of earlier tests are finalized: Mono can abort
-		// (assertion in marshal.c) when System.Drawing marshals a new delegate while the finalizer thread frees
-		// those of a dead window, and its WebBrowser breaks when an undisposed dialog is finalized while a new
-		// one navigates.
-		public static mainScreen NewMain(bool a_blArg)
+		// Called before CE99 makes a main window: Mono can abort (assertion in marshal.c) when System.Drawing marshals
+		// a new delegate while the finalizer thread frees those of a dead window, and its WebBrowser breaks when an
+		// undisposed dialog is finalized while a new one navigates; so earlier tests' windows are finalized first.
+		private static void FinalizeEarlierWindows()
 		{
 			GC.Collect();
 			GC.WaitForPendingFinalizers();
+		}
+
+		// A main window in this domain, made once earlier windows are finalized.
+		public static mainScreen NewMain(bool a_blArg)
+		{
+			FinalizeEarlierWindows();
 			return new mainScreen(a_blArg);
 		}
 

@@ -434,7 +434,7 @@ namespace CE99
                     for (int i = 0; i < TONE_FORMAT_LIST.Length; i++)
                     {
                         a_names.Add(TONE_FORMAT_LIST[i]);
-                        a_lines.Add(MakeLine(TONE_FORMAT_LIST[i], GetFlash(FIVETONE_TABLE_ADDR + i * 2, 0, 8).ToString(), (GetFlash(FIVETONE_TABLE_ADDR + i * 2 + 1, 0, 8) * 2.5).ToString("##0.0")));
+                        a_lines.Add(MakeLine(TONE_FORMAT_LIST[i], GetFlash(FIVETONE_TABLE_ADDR + i * 2, 0, 8).ToString(), (GetFlash(FIVETONE_TABLE_ADDR + i * 2 + 1, 0, 8) * mainScreen.FIVETONETABLE_GAP_STEP).ToString("##0.0")));
                     }
                     // 用户音频 0～E（Hz、画面と同じ値）
                     for (int i = 0; i < 15; i++)

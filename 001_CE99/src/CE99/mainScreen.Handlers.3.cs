@@ -16,7 +16,7 @@ namespace CE99
 		/// <summary>
 		/// The repeat gap is stored in 2.5 ms steps (fiveToneTable_Validate keeps row 18 on them).
 		/// </summary>
-		private const double FIVETONETABLE_GAP_STEP = 2.5;
+		internal const double FIVETONETABLE_GAP_STEP = 2.5;
 
 		/// <summary>
 		/// Headers, digit labels and zoom of the table grid. Only the user column's tone rows and
