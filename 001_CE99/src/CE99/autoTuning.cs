@@ -40,6 +40,8 @@ namespace CE99
 
         private delegate void UseControl();
 
+        private volatile bool m_CloseRequested = false;
+
         #region FormLoadイベント
 
         private void autoTuning_Load(object sender, EventArgs e)
@@ -108,6 +110,10 @@ namespace CE99
         #region atStartButtonクリックイベント
         private void atStartButton_Click(object sender, EventArgs e)
         {
+            if (autoTuningThread != null && autoTuningThread.IsAlive)
+            {
+                return;
+            }
             atStartButton.Enabled = false;
             autoTuningLabel1.Text = "正在自动调整...";
             // While this is true the sweep runs. Cancel, Escape and closing clear it, and the loop
@@ -234,6 +240,17 @@ namespace CE99
 
             }
             StopAdjFlg = false;
+
+            if (m_CloseRequested)
+            {
+                this.BeginInvoke(new UseControl(delegate()
+                {
+                    autoTuningThread.Join();
+                    this.Close();
+                }
+                )
+                );
+            }
         }
         #endregion
 
@@ -270,6 +287,13 @@ namespace CE99
 
                 // Waits at most 100 ms, so the worker may still be running afterwards.
                 autoTuningThread.Join(100);       
+            }
+
+            if (autoTuningThread != null && autoTuningThread.IsAlive && !autoTuningThread.Join(100))
+            {
+                m_CloseRequested = true;
+                e.Cancel = true;
+                return;
             }
 
             if(!m_StartCommandFlg)
