@@ -511,11 +511,11 @@ namespace CE99
                         {
                             // In mic gain mode, the stored frequency value from 749 is resent
                             // unchanged and the slider value goes in the third argument.
-                            blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(749, 0, 8), 0, (byte)freqAlingmentSlideBar.Value);
+                            blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(749, 0, 8), 0, (byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum));
                         }
                         else
                         {
-                            blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest((byte)freqAlingmentSlideBar.Value, 0, 0);
+                            blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest((byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum), 0, 0);
                         }
 
                         if (blRetryCheck == true)
@@ -534,7 +534,7 @@ namespace CE99
                             blRetryCheck = rxRequestRetry();
                         }
 
-                        if (blRetryCheck == false)
+                        if (m_thPressTimerThread.IsAlive == false)
                         {
                             freqRXTXLabel.Text = "接收";
                             freqRXTXLabel.BackColor = Color.Lime;
@@ -550,6 +550,12 @@ namespace CE99
 
                         //発射失敗につき、前の状態に戻す
                         blRetryCheck = rxRequestRetry();
+                        freqRXTXLabel.Text = "接收";
+                        freqRXTXLabel.BackColor = Color.Lime;
+                        if (m_ChangeValueFlg == true)
+                        {
+                            freqAlignmentOKButton.Enabled = true;
+                        }
                     }
                 }
                 else
@@ -641,15 +647,15 @@ namespace CE99
             {
                 if (this.Text == "麦克灵敏度")
                 {
-                    blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(749, 0, 8), 0, (byte)freqAlingmentSlideBar.Value);
+                    blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(749, 0, 8), 0, (byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum));
                 }
                 else if (this.Text == "频率校准")
                 {
-                    blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest((byte)freqAlingmentSlideBar.Value, 0, 0);
+                    blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest((byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum), 0, 0);
                 }
                 if (blRetryCheck == true)
                 {
-                    freqAlignmentUpDownList.Value = (int)freqAlingmentSlideBar.Value;
+                    freqAlignmentUpDownList.Value = Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum);
                     freqAlignmentUpDownList.Refresh();
                 }
             }
@@ -790,7 +796,7 @@ namespace CE99
 
             if (iSlideValue != iNumericValue)
             {
-                freqAlignmentUpDownList.Value = iSlideValue;
+                freqAlignmentUpDownList.Value = Math.Min(iSlideValue, (int)freqAlignmentUpDownList.Maximum);
             }
         }
         #endregion　コントロールにて発生するイベント処理機能の終了　#
@@ -880,7 +886,7 @@ namespace CE99
 
             m_blCancelFlg = false;
 
-            ucSrcData = (byte)freqAlingmentSlideBar.Value;
+            ucSrcData = (byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum);
             ucSnedData[0] = ucSrcData;
 
             if (this.Text == "频率校准")
@@ -946,6 +952,12 @@ namespace CE99
         #region Formクローズ時イベント
         private void frequencyAlignment_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (m_thPressTimerThread != null && m_thPressTimerThread.IsAlive == true)
+            {
+                freqRXTXLabel.Text = "接收";
+                freqRXTXLabel.BackColor = Color.Lime;
+                m_thPressTimerThread.Join(1000);
+            }
             // This is the single place the startup or fallback failure is reported, on the way
             // out.
             if (m_StartCommandFlg == false)
