@@ -68,7 +68,7 @@ namespace CE99 {
             this.toneEncodeCombo3.SelectedIndex = 0;
             this.toneEncodeCombo4.SelectedIndex = 0;
             this.toneParameterCombo11.SelectedIndex = 0;
-            m_ToneCom11Flg = false;
+            m_ToneCom11Flg = true;
 
             // Set last so the defaults above do not count as user edits in the TextChanged
             // handlers.
