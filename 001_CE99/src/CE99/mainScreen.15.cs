@@ -1060,6 +1060,7 @@ namespace CE99
             this.Invoke(new UseControl(delegate() { tab_txt = commonTab.SelectedTab.Text; }));
 
             //In the case of [Hardware] tab
+            this.Invoke(new UseControl(delegate() {
             if (tab_txt == "硬件 ")
             {
                 // The tab text is matched as an exact string, including its trailing space. If a
@@ -1100,6 +1101,7 @@ namespace CE99
             {
                 topicsBrowser.Url = Uri_common9;
             }
+            }));
         }
     }
 }
