@@ -58,11 +58,11 @@ namespace CE99
             byte hE_SB = channelSettingForm.m_ceRomDataObj.GetFlashData(673, 1, 1);
             byte hF_SB = channelSettingForm.m_ceRomDataObj.GetFlashData(678, 1, 1);
 
-            channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
-            channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
-            channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
-            channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
-            channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
+            hB_Res = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
+            hC_Res = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
+            hD_Res = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
+            hE_Res = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
+            hF_Res = channelSettingForm.m_ceRomDataObj.GetFlashData(658, 6, 2);
 
             double hB_UF = (hB_SB * 65536 + hB_U) * arrResolution[hB_Res] + corrective_offset;
             double hC_UF = (hC_SB * 65536 + hC_U) * arrResolution[hC_Res] + corrective_offset;
