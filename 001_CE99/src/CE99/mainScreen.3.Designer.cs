@@ -335,7 +335,7 @@ namespace CE99
 			// 
 			// helpProvider
 			// 
-			this.helpProvider.HelpNamespace = "C:\\work\\Clone Editor\\CE99\\project\\CE99\\CE99\\CE99\\bin\\Release\\CE99.chm";
+			this.helpProvider.HelpNamespace = System.IO.Path.Combine(Application.StartupPath, "CE99.chm");
 			// 
 			// ultraDockManager
 			// 
