@@ -183,11 +183,25 @@ namespace CE99
                     return;
                 }
 
+                string prevFileName = editFileName;
                 editFileName = openFileDialogObj.FileName;
                 // Takes the folder part of the chosen path so the next Open starts there.
                 this.F_openfilePath = editFileName.Substring(0, editFileName.LastIndexOfAny(new char[] { '\\', '/' }));
                 this.LastFilePath = this.F_openfilePath;
-                channelSettingForm.m_ceRomDataObj.ReadFile(editFileName);
+                if (!channelSettingForm.m_ceRomDataObj.ReadFile(editFileName))
+                {
+                    editFileName = prevFileName;
+                    // A failed read may have filled part of the data, so the previous file is read back and shown.
+                    channelSettingForm.m_ceRomDataObj.ReadFileSilent(editFileName);
+                    fromDatatoGrid();
+                    this.channelSettingForm.checkBoxReflection();
+                    this.channelSettingForm.enableDisableReflection();
+                    MessageBox.Show("未找到文件", "CE99",
+                                    MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    relatedItemInitial();
+                    topicsBrowser.Url = new Uri(getToipcUri(st_FilePash, @"Ce99_Main\HLP_CHAN_NR.htm"));
+                    return;
+                }
                 // The file is expanded after ReadFile here, which the New and recent-file paths do
                 // not do.
                 channelSettingForm.m_ceRomDataObj.ExpandRomData();
