@@ -63,14 +63,12 @@ namespace CE99
                     // added to the channel grid needs its own branch here.
                     if (channelSettingForm.m_iCoordinates_X == 0)
                     {   //General_Channel_number
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_CHAN_NR.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_CHAN_NR.htm");
                         
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 1)
                     {   //General_Priority_A#B
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_PRIORITY.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_PRIORITY.htm");
                         // Each delegate is built once, on the first visit to its column, and then
                         // reused. It reads the control texts when it is invoked, not when it is
                         // built, so later visits still show current values. The delegates share
@@ -159,13 +157,11 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 2)
                     {   //General_Wide/Narrow
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_WIDE.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_WIDE.htm");
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 3)
                     {   //Hardware_Channel Rx & Bell&Ring & BL
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_RECEIVE.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_RECEIVE.htm");
                         if (myUseControl1 == null)
                         {
                             myUseControl1 = delegate()
@@ -197,8 +193,7 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 4)
                     {   //Hardware_Channel Tx
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_TRANSMIT.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_TRANSMIT.htm");
                         if (myUseControl2 == null)
                         {
                             myUseControl2 = delegate()
@@ -229,8 +224,7 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 5)
                     {   //Callsign_Decode
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_DECODE.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_DECODE.htm");
                         if (myUseControl3 == null)
                         {
                             myUseControl3 = delegate()
@@ -248,14 +242,12 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 6)
                     {   //Callsign_Encode Is 2
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_ENCODE.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_ENCODE.htm");
 						
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 7)
                     {   //Power_Save_RX
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_PWR_SAVERX.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_PWR_SAVERX.htm");
                         if (myUseControl4 == null)
                         {
                             myUseControl4 = delegate()
@@ -271,8 +263,7 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 8)
                     {   //Power_Save_TX
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_PWR_SAVETX.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_PWR_SAVETX.htm");
                         if (myUseControl5 == null)
                         {
                             myUseControl5 = delegate()
@@ -309,8 +300,7 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 9)
                     {   //Power_RF_Mode
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_PWR_MODE.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_PWR_MODE.htm");
                         if (myUseControl6 == null)
                         {
                             myUseControl6 = delegate()
@@ -346,8 +336,7 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 10)
                     {   //Scan_setting
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_CH_SCAN.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_CH_SCAN.htm");
                         if (myUseControl7 == null)
                         {
                             myUseControl7 = delegate()
@@ -409,13 +398,11 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 11)
                     {   //Scan_dtmf
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_DIAL_SCAN.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_DIAL_SCAN.htm");
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 12)
                     {   //Timer
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_TX_TIMER.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_TX_TIMER.htm");
                         if (myUseControl8 == null)
                         {
                             myUseControl8 = delegate()
@@ -441,13 +428,11 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 13)
                     {   //SQC_channel
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_SQL.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_SQL.htm");
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 14)
                     {   //ANI_Enable
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_ANI.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_ANI.htm");
                         if (myUseControl9 == null)
                         {
                             myUseControl9 = delegate()
@@ -478,8 +463,7 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 15)
                     {   //General_Scrambler
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_LOCKOUT.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_LOCKOUT.htm");
 
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 16)
@@ -497,14 +481,12 @@ namespace CE99
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 17)
                     {   //Clock Settings
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_CLK_SHFT.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_CLK_SHFT.htm");
 
                     }
                     else if (channelSettingForm.m_iCoordinates_X == 18)
                     {   //CH ARTS
-                        topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, "Ce99_Main\\HLP_CH_ARTS.htm"));
-                        relatedItemInitial();
+                        showTopic("Ce99_Main\\HLP_CH_ARTS.htm");
 
                         if (myUseControl11 == null)
                         {
@@ -523,7 +505,10 @@ namespace CE99
                     {
                         // Unmapped columns leave the previous help page in place and only blank
                         // the related items.
-                        relatedItemInitial();
+                        if (this.IsHandleCreated)
+                        {
+                            this.BeginInvoke((MethodInvoker)relatedItemInitial);
+                        }
                     }
 
                 }//if (oldCoordinates != channelSettingForm.m_iCoordinates_X)
@@ -577,6 +562,24 @@ namespace CE99
             relatedItemGrid[10, 1] = "";
         }
 
+        private void showTopic(string page)
+        {
+            // Posted without waiting, so the loop goes on as it did when it set the page itself. A
+            // window without its handle (closing, or being rebuilt) has nothing to show.
+            if (!this.IsHandleCreated)
+            {
+                return;
+            }
+            this.BeginInvoke((MethodInvoker)delegate()
+            {
+                if (!this.IsDisposed)
+                {
+                    topicsBrowser.Url = new System.Uri(getToipcUri(st_FilePash, page));
+                    relatedItemInitial();
+                }
+            });
+        }
+
         //Write Webrowsers URL according to setting changes3.
         public void ShowRelatedItem(int row_num)
         {
@@ -604,8 +607,8 @@ namespace CE99
                     // has already been set and the grid cleared.
                     if ((test != "-") && test != null)
                     {
-                        // Texts under three characters stop here with the grid left blank.
-                        if (test.Length < 3)
+                        // Texts under four characters stop here with the grid left blank.
+                        if (test.Length < 4)
                         {
                             break;
                         }
