@@ -111,17 +111,17 @@ namespace CE99
                         // 8. The flag is 1 whenever a code is chosen and 0 when the list value is
                         // 0. The code field itself holds 21 in the zero case.
                         case 19:
-                            str = iFlexGrid[nRow, 6].ToString();
+                            str = Convert.ToString(iFlexGrid[nRow, 6]);
                             nData = fiveTone_GetValue(FIVETONESYSTEM_STR_COD, str);
                             nData = (nData == 0) ? 0 : 1;
                             break;
                         case 20:
-                            str = iFlexGrid[nRow, 7].ToString();
+                            str = Convert.ToString(iFlexGrid[nRow, 7]);
                             nData = fiveTone_GetValue(FIVETONESYSTEM_STR_COD, str);
                             nData = (nData == 0) ? 0 : 1;
                             break;
                         case 21:
-                            str = iFlexGrid[nRow, 8].ToString();
+                            str = Convert.ToString(iFlexGrid[nRow, 8]);
                             nData = fiveTone_GetValue(FIVETONESYSTEM_STR_COD, str);
                             nData = (nData == 0) ? 0 : 1;
                             break;
