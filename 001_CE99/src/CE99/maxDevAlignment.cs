@@ -389,10 +389,9 @@ namespace CE99
                 {
                     case Keys.Up:
                         // The designer sets Maximum to 264 with the default LargeChange of 10, so
-                        // dragging reaches at most 264 − 10 + 1 = 255. These 2-step key moves can
-                        // pass 255. Value must stay within 0–264 or the setter throws
-                        // ArgumentOutOfRangeException.
-                        maxDevSlideBar1.Value = maxDevSlideBar1.Value + 2;
+                        // dragging reaches at most 264 − 10 + 1 = 255. These 2-step key moves stop
+                        // at the box maximum of 255, which is what is sent and stored.
+                        maxDevSlideBar1.Value = Math.Min(maxDevSlideBar1.Value + 2, (int)maxDevUpDown1.Maximum);
                         break;
 
                     case Keys.Down:
@@ -515,7 +514,7 @@ namespace CE99
                 switch (e.KeyCode)
                 {
                     case Keys.Up:
-                        maxDevSlideBar2.Value = maxDevSlideBar2.Value + 2;
+                        maxDevSlideBar2.Value = Math.Min(maxDevSlideBar2.Value + 2, (int)maxDevUpDown2.Maximum);
                         break;
 
                     case Keys.Down:
@@ -632,7 +631,7 @@ namespace CE99
                 switch (e.KeyCode)
                 {
                     case Keys.Up:
-                        maxDevSlideBar3.Value = maxDevSlideBar3.Value + 2;
+                        maxDevSlideBar3.Value = Math.Min(maxDevSlideBar3.Value + 2, (int)maxDevUpDown3.Maximum);
                         break;
 
                     case Keys.Down:
@@ -748,7 +747,7 @@ namespace CE99
                 switch (e.KeyCode)
                 {
                     case Keys.Up:
-                        maxDevSlideBar4.Value = maxDevSlideBar4.Value + 2;
+                        maxDevSlideBar4.Value = Math.Min(maxDevSlideBar4.Value + 2, (int)maxDevUpDown4.Maximum);
                         break;
 
                     case Keys.Down:
@@ -864,7 +863,7 @@ namespace CE99
                 switch (e.KeyCode)
                 {
                     case Keys.Up:
-                        maxDevSlideBar5.Value = maxDevSlideBar5.Value + 2;
+                        maxDevSlideBar5.Value = Math.Min(maxDevSlideBar5.Value + 2, (int)maxDevUpDown5.Maximum);
                         break;
 
                     case Keys.Down:
@@ -948,13 +947,13 @@ namespace CE99
             }
             else
             {
-                // A value above the box maximum of 255 can only come from the Up key. The box is
-                // pinned at 255. Setting the bar to 256 raises ValueChanged once more; that call
-                // takes this branch again, finds nothing changed and raises no further event.
+                // A value above the box maximum of 255 can only come from the Up key. The box and
+                // the bar are pinned at 255. Setting the box already brings the bar back through
+                // numericUpDown1_Click, so the bar assignment raises no further event.
                 if (maxDevSlideBar1.Value > maxDevUpDown1.Maximum)
                 {
                     maxDevUpDown1.Value = maxDevUpDown1.Maximum;
-                    maxDevSlideBar1.Value = 256;
+                    maxDevSlideBar1.Value = (int)maxDevUpDown1.Maximum;
                 }
                 else
                 {
@@ -1039,7 +1038,7 @@ namespace CE99
                 if (maxDevSlideBar2.Value > maxDevUpDown2.Maximum)
                 {
                     maxDevUpDown2.Value = maxDevUpDown2.Maximum;
-                    maxDevSlideBar2.Value = 256;
+                    maxDevSlideBar2.Value = (int)maxDevUpDown2.Maximum;
                 }
                 else
                 {
@@ -1114,7 +1113,7 @@ namespace CE99
                 if (maxDevSlideBar3.Value > maxDevUpDown3.Maximum)
                 {
                     maxDevUpDown3.Value = maxDevUpDown3.Maximum;
-                    maxDevSlideBar3.Value = 256;
+                    maxDevSlideBar3.Value = (int)maxDevUpDown3.Maximum;
                 }
                 else
                 {
@@ -1192,7 +1191,7 @@ namespace CE99
                 if (maxDevSlideBar4.Value > maxDevUpDown4.Maximum)
                 {
                     maxDevUpDown4.Value = maxDevUpDown4.Maximum;
-                    maxDevSlideBar4.Value = 256;
+                    maxDevSlideBar4.Value = (int)maxDevUpDown4.Maximum;
                 }
                 else
                 {
@@ -1270,7 +1269,7 @@ namespace CE99
                 if (maxDevSlideBar5.Value > maxDevUpDown5.Maximum)
                 {
                     maxDevUpDown5.Value = maxDevUpDown5.Maximum;
-                    maxDevSlideBar5.Value = 256;
+                    maxDevSlideBar5.Value = (int)maxDevUpDown5.Maximum;
                 }
                 else
                 {
