@@ -1328,7 +1328,7 @@ namespace CE99 {
 	public const byte CSTBT_SCANNING_DUALWATCHTIMER_SECDATA_1 = 0;
 	public const byte CSTBT_SCANNING_DUALWATCHTIMER_SECDATA_2 = 2;
 	public const byte CSTBT_SCANNING_DUALWATCHTIMER_SECDATA_5 = 3;
-	public const byte CSTBT_SCANNING_DUALWATCHTIMER_SECDATA_NC = 4;
+	public const byte CSTBT_SCANNING_DUALWATCHTIMER_SECDATA_NC = 1;
 	/// <summary>
 	/// 0 is priority, 1 knob position and 2 last busy; 3 has no text.
 	/// </summary>
