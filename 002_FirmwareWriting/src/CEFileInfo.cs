@@ -165,7 +165,7 @@ public class CEFileInfo
 				if (!endFlag)
 				{
 					//	次の1バイトに値が登場しないかどうかの時
-					int next_char = fs.PeekChar();
+					int next_char = (fs.BaseStream.Position >= fs.BaseStream.Length) ? (-1) : 0;
 					//	ファイルの終端なら-1を返してくるので-1だったら
 					if (next_char == (-1))
 					{
@@ -237,7 +237,7 @@ public class CEFileInfo
 		//------------------
 		try
 		{
-			using (BinaryWriter wr = new BinaryWriter(File.OpenWrite(a_strFilePath)))
+			using (BinaryWriter wr = new BinaryWriter(File.Create(a_strFilePath)))
 			{
 				// Sections are written in the order Read expects: flash, SG, fife.
 				wr.Write( a_bFlash );
