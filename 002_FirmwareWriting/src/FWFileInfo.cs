@@ -111,7 +111,7 @@ using Firmware_Writing;
                 for (j = 0; j < 4096; j++)
                 {
                     // データクリア(穴あきファイルを読み出しても壊れないように)
-                    a_bFlashData[j] = 0xFF;
+                    a_bFlashData1[j] = 0xFF;
                 }
 
                 j = 0;                                                                          // 初期化
