@@ -24,6 +24,7 @@ public class FWLogging
             // ログファイル名をフルパスで取得
             string dir = System.IO.Directory.GetCurrentDirectory();
             m_LogFileName = Path.Combine(dir, logname);
+            m_iLogLevel = 1;
 
             // コントロールファイル名をフルパスにて取得（制御ファイルは読み込まない）
             string _iniFileName = Path.Combine(dir, "CE_LOG.ini");
