@@ -99,13 +99,13 @@ namespace Firmware_Writing {
 				// High nibble first: 0x42 splits into 4 and 2, and the second loop joins a pair as
 				// 4 * 10 + 2 = 42.
 				wkValue[up] = a_byte[value] >> 4;
-				if (up != a_decSize){
+				if (up != a_decSize * 2){
 					wkValue[up+1] = a_byte[value] & 0xf;
 					up = up +2;
 				}
 			}
 			up = 0;
-			for(value=0; value<a_decSize; value+=2){					//戻り値として格納
+			for(value=0; value<a_decSize * 2; value+=2){					//戻り値として格納
 				tmp = wkValue[value] * 10 + wkValue[value+1];
 				iRet[up] = tmp;
 				up++;
@@ -168,7 +168,7 @@ namespace Firmware_Writing {
 				value[index] = ((ushort)a_CalData[wkIndex]) << 8;		//↑の動きから上位数値かどうかをチェック・｀＞ushortに繰り下げ
 				if ( wkNop != a_ibyteSize ){
 					value[index] += (ushort)a_CalData[wkNop];			//下位数値に繰り上げ
-					wkNop = wkIndex+1;									//次の配列番号を取得
+					wkNop = wkIndex+3;									//次の配列番号を取得
 					index++;											//下位数値の時はプラスする（繰り下げ／繰り上げのタイミング合わせ）
 				}
 			}
