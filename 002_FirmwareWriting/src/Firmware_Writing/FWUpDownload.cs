@@ -89,6 +89,7 @@ namespace Firmware_Writing
             // The event ID is kept only to pass to FWCommunicationEvent on load.
             m_iEventID = a_iID;
             m_fwsLogging = new FWLogging("upDownload");
+            this.Load += new EventHandler(upDownload_Load);
         }
 
         #endregion
