@@ -1252,8 +1252,17 @@ namespace Firmware_Writing
 			{
 				Invoke(new UseControl(() =>
 				{
+					pop.Close();
+					FileOpen_Button.Enabled = true;
+					ComPort_ComboBox.Enabled = true;
+					BaudRate_ComboBox.Enabled = bBaudRateSelected;
 					Write_Button.Enabled = false;
+					Close_button.Enabled = true;
+					this.UseWaitCursor = false;
+					Log_ListBox.UseWaitCursor = false;
 				}));
+				MessageBox.Show(FW4_Com.Properties.Resources.STR_FILE_OPEN_ERROR, FW4_Com.Properties.Resources.STR_FILE_OPEN, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 
 			m_ErrorFlg = m_comm.DownLoadEvent(m_iComPort, m_iBaudRate, ref fwRomData);
