@@ -50,7 +50,7 @@ namespace CE99.Tests
 			m_radio.Kill();
 			m_radio.WaitForExit();
 			m_radio.Dispose();
-			m_main.Dispose();
+			DisposeMain(m_main);
 		}
 
 		private static void Call(object a_obj, string a_strName, params object[] a_args)
@@ -198,6 +198,45 @@ namespace CE99.Tests
 			});
 
 			AssertByte(749, 130);
+		}
+
+		// Closing the step while transmitting ends the transmission, as Cancel does.
+		[Fact]
+		public void ClosingTheFrequencyStepWhileTransmittingReturnsToReceive()
+		{
+			Thread timer = null;
+			Align<frequencyAlignment>("frequencyButton_Click", frm =>
+			{
+				Click(Field(frm, "freqAlignmentPTTButton"));
+				Assert.Equal("发射", ((Label)Field(frm, "freqRXTXLabel")).Text);
+				timer = (Thread)Field(frm, "m_thPressTimerThread");
+				frm.Close();
+			});
+
+			Assert.False(timer.IsAlive);
+		}
+
+		// Up steps the bar by 2, so from 254 it would pass the box's 255, which is what OK must store.
+		[Fact]
+		public void UpKeyAt254StoresTheTopValue()
+		{
+			Align<frequencyAlignment>("frequencyButton_Click", frm =>
+			{
+				HScrollBar bar = (HScrollBar)Field(frm, "freqAlingmentSlideBar");
+				bar.Value = 254;
+				Call(frm, "freqAlingmentSlideBar_KeyDown", bar, new KeyEventArgs(Keys.Up));
+				Click(Field(frm, "freqAlignmentOKButton"));
+			});
+			Align<maxDevAlignment>("maxDevWideButton_Click", frm =>
+			{
+				HScrollBar bar = (HScrollBar)Field(frm, "maxDevSlideBar1");
+				bar.Value = 254;
+				Call(frm, "hScrollBar1_KeyDown", bar, new KeyEventArgs(Keys.Up));
+				Click(Field(frm, "maxDevOKButton"));
+			});
+
+			AssertByte(749, 255);
+			AssertByte(698, 255);
 		}
 
 		[Fact]

@@ -59,6 +59,18 @@ namespace CE99.Tests
 			return new mainScreen(a_blArg);
 		}
 
+		// Hidden first, so that the window's watch thread ends once its pending Invoke has run, then disposed.
+		public static void DisposeMain(mainScreen a_main)
+		{
+			a_main.Hide();
+			for (int i = 0; i < 5; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(100);
+			}
+			a_main.Dispose();
+		}
+
 		// The radio stand-in on ./COM3 in a_strDir, with the image radio.c99 there; returns once COM3 is linked.
 		public static Process StartRadio(string a_strDir, string a_strArgs)
 		{

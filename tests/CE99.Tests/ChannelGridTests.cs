@@ -29,16 +29,9 @@ namespace CE99.Tests
 			m_main.Show();
 		}
 
-		// Hidden, the window's watch thread ends once its pending Invoke has run.
 		public void Dispose()
 		{
-			m_main.Hide();
-			for (int i = 0; i < 5; i++)
-			{
-				Application.DoEvents();
-				Thread.Sleep(100);
-			}
-			m_main.Dispose();
+			CE99Run.DisposeMain(m_main);
 		}
 
 		private static void Key(Control a_ctl, Keys a_key)

@@ -193,6 +193,47 @@ namespace CE99.Tests
 			}
 		}
 
+		// A file that can't be read is refused; the file open before it stays, with its data, and Save writes it.
+		private static void OpenShortFileStep(mainScreen a_main)
+		{
+			Item(a_main, "openToolStripMenuItem").PerformClick();
+			Item(a_main, "openToolStripMenuItem").PerformClick();
+			EditRx1(a_main, "151");
+			Item(a_main, "saveToolStripMenuItem").PerformClick();
+			Note("title", a_main.Text);
+			// The window's watch thread shows the edited column's items before the window closes.
+			for (int i = 0; i < 5; i++)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(100);
+			}
+			a_main.Close();
+		}
+
+		[Fact]
+		public void OpenOfAShortFileKeepsTheOpenFile()
+		{
+			string strPath = C99("a.c99", 150.0);
+			byte[] bBefore = File.ReadAllBytes(strPath);
+			string strShort = C99("b.c99", 152.0);
+			File.WriteAllBytes(strShort, File.ReadAllBytes(Path.Combine(Out, "defaultua.c99")).Take(500).ToArray());
+			AppDomain domain = Run("OpenShortFileStep", strPath, strShort, "OK");
+			try
+			{
+				Assert.Equal("未找到文件", domain.GetData("message"));
+				Assert.Equal(strPath + " - CE99", domain.GetData("title"));
+				byte[] bAfter = File.ReadAllBytes(strPath);
+				Assert.Equal(151000000 / 6250, bAfter[36] << 8 | bAfter[37]);
+				bAfter[36] = bBefore[36];
+				bAfter[37] = bBefore[37];
+				Assert.Equal(bBefore, bAfter);
+			}
+			finally
+			{
+				AppDomain.Unload(domain);
+			}
+		}
+
 		private static void NewStep(mainScreen a_main)
 		{
 			Item(a_main, "newToolStripMenuItem").PerformClick();

@@ -32,13 +32,7 @@ namespace CE99.Tests
 		{
 			if (m_main != null)
 			{
-				m_main.Hide();
-				for (int i = 0; i < 5; i++)
-				{
-					Application.DoEvents();
-					Thread.Sleep(100);
-				}
-				m_main.Dispose();
+				CE99Run.DisposeMain(m_main);
 			}
 			if (m_strFile != null)
 			{

@@ -47,7 +47,7 @@ namespace CE99.Tests
 				m_radio.WaitForExit();
 				m_radio.Dispose();
 			}
-			m_main.Dispose();
+			DisposeMain(m_main);
 			Directory.SetCurrentDirectory(Out);
 			Directory.Delete(m_strDir, true);
 		}

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Firmware_Writing;
 using FW4_Com.Properties;
 using Xunit;
@@ -63,20 +66,67 @@ public class FirmwareWriteTests
 		Assert.False(File.Exists(Path.Combine(dir, "flash.bin")));
 	}
 
-	/// <summary>Starts the radio stand-in with a_strRadio, then writes fw.hex to it as FW4's worker does.</summary>
-	bool Write(string a_strDir, string a_strRadio)
+	[Fact]
+	public void F4_AHexFileGoneBeforeWriteIsReportedAndNothingIsWritten()
 	{
-		FW4Run.WriteHex(Path.Combine(a_strDir, "fw.hex"), 3456, Data);
+		string dir = FW4Run.NewRunDir();
+		string hex = Path.Combine(dir, "fw.hex");
+		FW4Run.WriteHex(hex, 3456, Data);
+		FW4Run.SetPorts(new[] { "COM3" }, "FIF-12 USB Interface (COM3)");
+		using (Process radio = StartRadio(dir, "--version 1.00"))
+		using (var form = FW4Run.Start())
+		{
+			File.Delete(hex);
+			var shown = new List<string>();
+			var answered = new HashSet<Form>();
+			var timer = new System.Windows.Forms.Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				// FW4's worker shows these boxes, so each is closed on its own thread.
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+					if (f.GetType().Name == "MessageBoxForm" && answered.Add(f))
+					{
+						shown.Add(f.Text);
+						f.BeginInvoke((MethodInvoker)f.Close);
+					}
+			};
+			timer.Start();
+			FW4Run.Control<Button>(form, "Write_Button").PerformClick();
+			Thread worker = (Thread)typeof(FirmWrite_mainScreen).GetField("pressTimerThread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+			for (int i = 0; i < 300 && worker.IsAlive; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(50);
+			}
+			timer.Dispose();
+			radio.Kill();
+
+			Assert.Equal(new[] { Resources.STR_FILE_OPEN }, shown.ToArray());
+			Assert.False(File.Exists(Path.Combine(dir, "flash.bin")));
+			Assert.True(FW4Run.Control<Button>(form, "FileOpen_Button").Enabled);
+		}
+	}
+
+	static Process StartRadio(string a_strDir, string a_strRadio)
+	{
 		string stub = Path.Combine(Path.GetDirectoryName(typeof(FirmwareWriteTests).Assembly.Location), "RadioStub.exe");
 		var start = new ProcessStartInfo("mono", "\"" + stub + "\" --port COM3 --flash flash.bin " + a_strRadio);
 		start.UseShellExecute = false;
 		start.WorkingDirectory = a_strDir;
-		using (Process radio = Process.Start(start))
+		Process radio = Process.Start(start);
+		for (int i = 0; i < 200 && !File.Exists(Path.Combine(a_strDir, "COM3")); i++)
+			Thread.Sleep(50);
+		return radio;
+	}
+
+	/// <summary>Starts the radio stand-in with a_strRadio, then writes fw.hex to it as FW4's worker does.</summary>
+	bool Write(string a_strDir, string a_strRadio)
+	{
+		FW4Run.WriteHex(Path.Combine(a_strDir, "fw.hex"), 3456, Data);
+		using (Process radio = StartRadio(a_strDir, a_strRadio))
 		{
 			try
 			{
-				for (int i = 0; i < 200 && !File.Exists(Path.Combine(a_strDir, "COM3")); i++)
-					Thread.Sleep(50);
 				FWRomData rom = new FWRomData(0, 3456);
 				rom.ReadFile(Path.Combine(a_strDir, "fw.hex"));
 				FWCommunicationEvent comm = new FWCommunicationEvent(0);
