@@ -1,7 +1,7 @@
 // Stand-in for the radio (with its FIF interface) that FW4 and CE99 talk to over a serial line.
 // There is no radio here: this program opens a pseudo-terminal, links its other end as the port
 // file the programs open (Mono opens PortName "COM3" as ./COM3), and answers the radio's side of
-// the protocol (shared/docs/radio-protocol.md) from its own state: the firmware flash, the
+// the protocol from its own state: the firmware flash, the
 // 1123-byte clone image (.c99 layout), the product code, the battery level and, in alignment
 // (CE, A0) mode, the test channel, band width, transmitter and alignment registers.
 //

@@ -1,4 +1,4 @@
-// Job C-42, basic alignment: Radio › 基本校准 on mainScreen, through upDownload, basicAlignment and its step
+// Basic alignment: Radio › 基本校准 on mainScreen, through upDownload, basicAlignment and its step
 // dialogs as the program joins them, against the radio stand-in (stubs/radio) on a pty linked as COM3 in the
 // run folder. Each test changes one step's value and presses OK in the step and in basicAlignment; the value
 // must reach the main image and, through the alignment end, the stand-in's image.
@@ -120,7 +120,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42a_RxTuningStoresTheTuneOfTheSelectedPoint()
+		public void RxTuningStoresTheTuneOfTheSelectedPoint()
 		{
 			Align<rxTuning>("rxTuneButton_Click", frm =>
 			{
@@ -134,7 +134,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42b_SquelchStoresItsLevel()
+		public void SquelchStoresItsLevel()
 		{
 			Align<sqlAlignment>("basicAlignmentButton2_Click", frm =>
 			{
@@ -146,7 +146,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42c_BatteryStoresTheLevelReadFromTheRadio()
+		public void BatteryStoresTheLevelReadFromTheRadio()
 		{
 			Align<batteryAlignment>("button4_Click", frm =>
 			{
@@ -158,7 +158,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42d_HighPowerTransmitsAndStoresThePoint()
+		public void HighPowerTransmitsAndStoresThePoint()
 		{
 			Align<highPowerAlignment>("basicAlignmentButton4_Click", frm =>
 			{
@@ -176,7 +176,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42e_LowPowerStoresTheLowPowerBytes()
+		public void LowPowerStoresTheLowPowerBytes()
 		{
 			Align<highPowerAlignment>("basicAlignmentButton5_Click", frm =>
 			{
@@ -189,7 +189,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42f_FrequencyOkStoresTheValue()
+		public void FrequencyOkStoresTheValue()
 		{
 			Align<frequencyAlignment>("frequencyButton_Click", frm =>
 			{
@@ -240,7 +240,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42h_WideMaximumDeviationEditsTheWideBytes()
+		public void WideMaximumDeviationEditsTheWideBytes()
 		{
 			Align<maxDevAlignment>("maxDevWideButton_Click", frm =>
 			{
@@ -253,7 +253,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42k_NarrowModulationBalanceStoresTheNarrowBytes()
+		public void NarrowModulationBalanceStoresTheNarrowBytes()
 		{
 			Align<modulationBalance>("Modulation_Balance_N_Click", frm =>
 			{
@@ -266,7 +266,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42m_NarrowCtcssDeviationStoresTheCtcssBytes()
+		public void NarrowCtcssDeviationStoresTheCtcssBytes()
 		{
 			Align<CtcssDcsAlignment>("ctcssNarrowDevButton_Click", frm =>
 			{
@@ -279,7 +279,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42n_WideDcsDeviationStoresTheDcsBytes()
+		public void WideDcsDeviationStoresTheDcsBytes()
 		{
 			Align<CtcssDcsAlignment>("dcsWideDevButton_Click", frm =>
 			{
@@ -292,7 +292,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42p_TestFrequencyStoresTheTransmitFrequency()
+		public void TestFrequencyStoresTheTransmitFrequency()
 		{
 			Align<testFrequency>("testFreqButton_Click", frm =>
 			{
@@ -311,7 +311,7 @@ namespace CE99.Tests
 		}
 
 		[Fact]
-		public void C42_EndWritesTheChecksumOfTheAlignmentBytes()
+		public void EndWritesTheChecksumOfTheAlignmentBytes()
 		{
 			// A cancelled step changes nothing, but the end still replaces the wrong checksum.
 			Align<sqlAlignment>("basicAlignmentButton2_Click", frm => Click(Field(frm, "sqlCancelButton")));

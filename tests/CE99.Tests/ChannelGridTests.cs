@@ -1,4 +1,4 @@
-// Jobs C-15…C-24: the channel grid form, joined to mainScreen as mainScreen_Load joins it.
+// The channel grid form, joined to mainScreen as mainScreen_Load joins it.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -81,7 +81,7 @@ namespace CE99.Tests
 			Assert.Equal(COL_RX, m_cs.m_iCoordinates_X);
 		}
 
-		// C-22: a digit typed on a cell, as the message loop hands it on: the window gets it unless
+		// A digit typed on a cell, as the message loop hands it on: the window gets it unless
 		// PreProcessMessage takes it (the panels' labels have mnemonics such as &1).
 		[Fact]
 		public void TypedDigitOpensTheEditorAndIsKept()
@@ -110,7 +110,7 @@ namespace CE99.Tests
 			}
 		}
 
-		// C-22: channel 1's 154 MHz of the template is drawn with five decimals, as the placeholder "---.-----".
+		// Channel 1's 154 MHz of the template is drawn with five decimals, as the placeholder "---.-----".
 		[Fact]
 		public void FrequencyIsShownWithFiveDecimals()
 		{
@@ -221,7 +221,7 @@ namespace CE99.Tests
 			Assert.True(m_cs.m_blEnableDisableBuf[ROW_CH1]);
 		}
 
-		// C-23: on the scan column the Related pane lists the scan settings, with its rows in view.
+		// On the scan column the Related pane lists the scan settings, with its rows in view.
 		[Fact]
 		public void RelatedPaneListsTheColumnsItems()
 		{
@@ -296,7 +296,7 @@ namespace CE99.Tests
 			}
 		}
 
-		// C-24: each Ctrl+F opens the hex view over the grid, as X shows it, or closes it; once a click in the grid has
+		// Each Ctrl+F opens the hex view over the grid, as X shows it, or closes it; once a click in the grid has
 		// brought its form in front, Ctrl+F brings the hex view back.
 		[Fact]
 		public void CtrlFOpensTheHexViewInFrontOrClosesIt()

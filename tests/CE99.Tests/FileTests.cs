@@ -1,4 +1,4 @@
-// Jobs C-03…C-08, C-14 and C-25…C-29: new, open, save, recent files, layout reset, exit and the View menu.
+// New, open, save, recent files, layout reset, exit and the View menu.
 // Each test starts CE99 through Program.Main in its own domain, as StartTests does, so CE99.INI and the
 // band templates are those beside CE99.exe. A step of this class then runs in that domain on the shown
 // window, through its menu items; the dialogs they open are answered in turn from the test's answers.
@@ -294,7 +294,7 @@ namespace CE99.Tests
 			}
 		}
 
-		// C-08/C-22: the editor still open on RX1 when Save As shows its dialog; the typed value is saved, so closing asks
+		// The editor still open on RX1 when Save As shows its dialog; the typed value is saved, so closing asks
 		// nothing ("No" would answer 是否保存变更? for an edit that landed after the save).
 		private static void SaveAsOpenEditorStep(mainScreen a_main)
 		{

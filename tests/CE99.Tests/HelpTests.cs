@@ -1,4 +1,4 @@
-// Jobs C-44..C-48: the Help menu, F1 in a Common-panel field and the Topics pane, and About. CE99 starts through
+// The Help menu, F1 in a Common-panel field and the Topics pane, and About. CE99 starts through
 // Program.Main in its own application domain (as in StartTests), so the help file is looked for beside CE99.exe;
 // the help viewer stand-in (MONO_HELP_VIEWER) writes each request to HELP_VIEWER_LOG, here the test's own file.
 using System;

@@ -1,4 +1,4 @@
-// Jobs C-09 and C-11: CSV export and print preview of a .c99 file. CE99 starts through Program.Main in its own
+// CSV export and print preview of a .c99 file. CE99 starts through Program.Main in its own
 // application domain (as in StartTests); once its main window is up, the file is opened as the Open menu does,
 // then exported the way exportToCSV joins CEOutputData, setPrintData and CEcsvOutput (without its
 // SaveFileDialog), or previewed through the Print Preview menu's handler (needs the PDF printer, build.sh).
@@ -225,7 +225,7 @@ namespace CE99.Tests
 			}
 		}
 
-		// C-11 then C-10 in one session: the preview draws 3 pages, then the print gives a PDF with the channels.
+		// Preview then print in one session: the preview draws 3 pages, then the print gives a PDF with the channels.
 		[Fact]
 		public void PreviewDrawsThreePagesAndPrintAfterItGivesThePdf()
 		{

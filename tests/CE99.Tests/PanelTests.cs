@@ -1,4 +1,4 @@
-// Jobs C-30…C-39: the Setup and Signalling panels, opened from their menus on mainScreen as the program
+// The Setup and Signalling panels, opened from their menus on mainScreen as the program
 // joins it to an opened file. Each test writes a .c99 file, opens it and checks that the panel shows the
 // file's values, that OK writes an edit into the image and that Cancel drops it.
 using System;
@@ -117,7 +117,7 @@ namespace CE99.Tests
 			return texts;
 		}
 
-		// C-30: each Setup item selects its tab of the one common pane.
+		// Each Setup item selects its tab of the one common pane.
 		[Fact]
 		public void CommonPanelShowsEditsAndWritesBack()
 		{
@@ -180,7 +180,7 @@ namespace CE99.Tests
 			Assert.True(Get<DockableControlPane>("dcpCommon").IsVisible);
 		}
 
-		// C-31: the enable bit in byte 764 bit 0, the six hex digits in bytes 765-767.
+		// Password: the enable bit in byte 764 bit 0, the six hex digits in bytes 765-767.
 		[Fact]
 		public void PasswordGoesIntoBytes764To767()
 		{
@@ -226,7 +226,7 @@ namespace CE99.Tests
 			return bData;
 		}
 
-		// C-32: the ANI code, its length and digits one nibble each, from 0x25D.
+		// DTMF ANI: the ANI code, its length and digits one nibble each, from 0x25D.
 		[Fact]
 		public void DtmfAniPanelShowsEditsAndWritesBack()
 		{
@@ -251,7 +251,7 @@ namespace CE99.Tests
 			Assert.True(Unsaved);
 		}
 
-		// C-33: the DTMF memory code from 0x265, in the same form.
+		// DTMF: the DTMF memory code from 0x265, in the same form.
 		[Fact]
 		public void DtmfPanelShowsEditsAndWritesBack()
 		{
@@ -272,7 +272,7 @@ namespace CE99.Tests
 			Assert.True(Unsaved);
 		}
 
-		// C-34: the hidden DTMF code pane (its menu item is hidden, its pane in no dock area, so its
+		// The hidden DTMF code pane (its menu item is hidden, its pane in no dock area, so its
 		// handlers are called as wired) only marks the file changed on OK; it stores nothing.
 		[Fact]
 		public void DtmfCodePaneMarksTheFileChanged()
@@ -288,7 +288,7 @@ namespace CE99.Tests
 			Assert.Equal(bBefore, Rom.m_bFlash);
 		}
 
-		// C-35: twenty 16-bit tones in 0.1 Hz from 546; a box takes 288.5-3000 Hz, the list offers the same.
+		// 2-tone table: twenty 16-bit tones in 0.1 Hz from 546; a box takes 288.5-3000 Hz, the list offers the same.
 		[Fact]
 		public void ToneTableShowsClampsAndWritesBack()
 		{
@@ -340,7 +340,7 @@ namespace CE99.Tests
 			Assert.Equal("289.5 Hz", txtTone.Text);
 		}
 
-		// C-36: one byte a system from 586: bit 3 and the upper nibble the group, bits 2-0 the checks.
+		// 2-tone system: one byte a system from 586: bit 3 and the upper nibble the group, bits 2-0 the checks.
 		[Fact]
 		public void ToneSystemShowsEditsAndWritesBack()
 		{
@@ -366,7 +366,7 @@ namespace CE99.Tests
 			Assert.True(Unsaved);
 		}
 
-		// C-37 and C-38: the second paging group in 0x21F bits 4-7 (Apply keeps the pane open), the encode
+		// 2-tone parameters and encode: the second paging group in 0x21F bits 4-7 (Apply keeps the pane open), the encode
 		// combo 3 in 0x21C.
 		[Fact]
 		public void ToneParameterAndEncodeShowEditsAndWriteBack()
@@ -417,7 +417,7 @@ namespace CE99.Tests
 			Call(a_strHandler, a_grid, EventArgs.Empty);
 		}
 
-		// C-39 Common: times in 10 ms steps (byte 800 the TX set-up delay), at most 255 steps.
+		// 5-tone common: times in 10 ms steps (byte 800 the TX set-up delay), at most 255 steps.
 		[Fact]
 		public void FiveToneCommonShowsClampsAndWritesBack()
 		{
@@ -444,7 +444,7 @@ namespace CE99.Tests
 			Assert.True(Unsaved);
 		}
 
-		// C-39 Table: period (ms) and gap (2.5 ms steps) a format from 816, the fifteen user tones (Hz) from 840.
+		// 5-tone table: period (ms) and gap (2.5 ms steps) a format from 816, the fifteen user tones (Hz) from 840.
 		[Fact]
 		public void FiveToneTableShowsClampsAndWritesBack()
 		{
@@ -470,7 +470,7 @@ namespace CE99.Tests
 			Assert.Equal(new byte[] { 5, 3 }, Bytes(838, 2));
 		}
 
-		// C-39 System: six bytes a system from 870, in the grid's column order.
+		// 5-tone system: six bytes a system from 870, in the grid's column order.
 		[Fact]
 		public void FiveToneSystemShowsEditsAndWritesBack()
 		{
@@ -503,7 +503,7 @@ namespace CE99.Tests
 			Assert.Equal(0x53, File.ReadAllBytes(m_strFile)[870]);
 		}
 
-		// C-39 Decode: seven bytes an entry from 966 (the send choice in its low 5 bits, 21 the ID code), the first
+		// 5-tone decode: seven bytes an entry from 966 (the send choice in its low 5 bits, 21 the ID code), the first
 		// code digit in the low nibble of 970, the send flag in bit 7 of 971.
 		[Fact]
 		public void FiveToneDecodeShowsEditsAndWritesBack()
@@ -526,7 +526,7 @@ namespace CE99.Tests
 			Assert.Equal(21, Rom.GetFlashData(966, 0, 5));
 		}
 
-		// C-39 Encode: six bytes a code from 1003: length, digits (first in the low nibble of 1007), flags in 1008.
+		// 5-tone encode: six bytes a code from 1003: length, digits (first in the low nibble of 1007), flags in 1008.
 		[Fact]
 		public void FiveToneEncodeShowsEditsAndWritesBack()
 		{

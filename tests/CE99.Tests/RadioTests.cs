@@ -1,4 +1,4 @@
-// Jobs C-40 and C-41: reading and writing the radio from mainScreen's Radio menu, through upDownload,
+// Reading and writing the radio from mainScreen's Radio menu, through upDownload,
 // CECommunicationEvent and CEComCommand as the program joins them, against the radio stand-in (stubs/radio)
 // on a pty linked as COM3 in the run folder.
 using System;

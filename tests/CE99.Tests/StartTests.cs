@@ -1,4 +1,4 @@
-// Job C-01: CE99 starts through Program.Main, as `mono CE99.exe` does, and shows its main window with the
+// CE99 starts through Program.Main, as `mono CE99.exe` does, and shows its main window with the
 // channel grid of 16 channels. It runs in its own application domain whose entry assembly is CE99.exe, so
 // CE99.INI and the band templates are those beside CE99.exe in out/. A start with a file named on the command
 // line runs CE99.exe as a process of its own.

@@ -5,11 +5,11 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>The jobs of FW4 (shared/docs/jobs.md F-1, F-2, F-3, F-5, F-6), each from its window.</summary>
+/// <summary>The jobs of FW4 other than the write, each from its window.</summary>
 public class FW4JobTests
 {
 	[Fact]
-	public void F1_StartRestoresTheLastFileAndPortFromTheIni()
+	public void StartRestoresTheLastFileAndPortFromTheIni()
 	{
 		string dir = FW4Run.NewRunDir();
 		string recent = Path.Combine(dir, "fw", "a.hex");
@@ -30,7 +30,7 @@ public class FW4JobTests
 	}
 
 	[Fact]
-	public void F2_TheFolderButtonOpensAHexFileAndShowsItsNameDateAndChecksum()
+	public void TheFolderButtonOpensAHexFileAndShowsItsNameDateAndChecksum()
 	{
 		string dir = FW4Run.NewRunDir();
 		string hex = Path.Combine(dir, "fw", "v2.hex");
@@ -54,7 +54,7 @@ public class FW4JobTests
 	}
 
 	[Fact]
-	public void F3_ChoosingAnFif12PortOffersThreeSpeedsAndLogsThePort()
+	public void ChoosingAnFif12PortOffersThreeSpeedsAndLogsThePort()
 	{
 		FW4Run.NewRunDir();
 		FW4Run.SetPorts(new[] { "COM3", "COM4" }, "FIF-10 (COM3)", "FIF-12 USB Interface (COM4)");
@@ -74,7 +74,7 @@ public class FW4JobTests
 	}
 
 	[Fact]
-	public void F5_LogSaveWritesTheLogLinesToATextFile()
+	public void LogSaveWritesTheLogLinesToATextFile()
 	{
 		string dir = FW4Run.NewRunDir();
 		FW4Run.WriteHex(Path.Combine(dir, "a.hex"), 40, n => 0x01);
@@ -94,7 +94,7 @@ public class FW4JobTests
 	}
 
 	[Fact]
-	public void F6_CloseStoresThePortSpeedAndFileInTheIni()
+	public void CloseStoresThePortSpeedAndFileInTheIni()
 	{
 		string dir = FW4Run.NewRunDir();
 		FW4Run.WriteHex(Path.Combine(dir, "a.hex"), 40, n => 0x01);

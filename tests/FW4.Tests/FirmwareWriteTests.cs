@@ -11,7 +11,7 @@ using FW4_Com.Properties;
 using Xunit;
 
 /// <summary>
-/// Job F-4, write firmware: FWCommunicationEvent.DownLoadEvent as FW4's Write button runs it, against
+/// Write firmware: FWCommunicationEvent.DownLoadEvent as FW4's Write button runs it, against
 /// the radio stand-in (stubs/radio) on a pty linked as COM3 in the run folder.
 /// </summary>
 public class FirmwareWriteTests
@@ -27,7 +27,7 @@ public class FirmwareWriteTests
 	}
 
 	[Fact]
-	public void F4_WritesTheHexFilesDataIntoTheRadiosFlash()
+	public void WritesTheHexFilesDataIntoTheRadiosFlash()
 	{
 		string dir = FW4Run.NewRunDir();
 
@@ -43,7 +43,7 @@ public class FirmwareWriteTests
 	}
 
 	[Fact]
-	public void F4_LowBatteryStopsBeforeWriting()
+	public void LowBatteryStopsBeforeWriting()
 	{
 		string dir = FW4Run.NewRunDir();
 
@@ -55,7 +55,7 @@ public class FirmwareWriteTests
 	}
 
 	[Fact]
-	public void F4_WrongProductCodeStopsBeforeWriting()
+	public void WrongProductCodeStopsBeforeWriting()
 	{
 		string dir = FW4Run.NewRunDir();
 
@@ -67,7 +67,7 @@ public class FirmwareWriteTests
 	}
 
 	[Fact]
-	public void F4_AHexFileGoneBeforeWriteIsReportedAndNothingIsWritten()
+	public void AHexFileGoneBeforeWriteIsReportedAndNothingIsWritten()
 	{
 		string dir = FW4Run.NewRunDir();
 		string hex = Path.Combine(dir, "fw.hex");
