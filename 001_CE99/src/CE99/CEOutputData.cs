@@ -75,16 +75,7 @@ namespace CE99
         }
 
         public const int GROUP_NUM = 20;            // 组数（5音有效时）
-        private const int CHANNEL_NUM = 16;          // 频道数
-        private const int TONE_TABLE_ADDR = 546;     // 2音列表 (20 x 2byte)
-        private const int TONE_SYSTEM_ADDR = 586;    // 2音系统 (16 x 1byte)
         private const int FIVETONE_GROUP = 15;       // 5音的开始组
-        private const int FIVETONE_COMMON_ADDR = 800;    // 5音通用
-        private const int FIVETONE_TABLE_ADDR = 816;     // 5音列表 (12格式 x 2byte)
-        private const int FIVETONE_USERTONE_ADDR = 840;  // 5音用户音频 (15 x 2byte)
-        private const int FIVETONE_SYSTEM_ADDR = 870;    // 5音系统 (16 x 6byte)
-        private const int FIVETONE_DECODE_ADDR = 966;    // 5音解码 (5 x 7byte + 组 2byte)
-        private const int FIVETONE_ENCODE_ADDR = 1003;   // 5音编码 (20 x 6byte)
 
         public char SPLIT_CSV = ',';
         public bool theFifToneFlg = false;
@@ -372,7 +363,7 @@ namespace CE99
                     for (int i = 0; i < 10; i++)
                     {
                         names.Add((i + 1).ToString());
-                        lines.Add(MakeLine((i + 1).ToString(), GetToneString(TONE_TABLE_ADDR + i * 4), GetToneString(TONE_TABLE_ADDR + i * 4 + 2)));
+                        lines.Add(MakeLine((i + 1).ToString(), GetToneString(CEDef.CSTI_TONETBLSTART_ADDR + i * 4), GetToneString(CEDef.CSTI_TONETBLSTART_ADDR + i * 4 + 2)));
                     }
                 }
                 else if (iGrp == 12)
@@ -380,7 +371,7 @@ namespace CE99
                     // 2音系统 (系统,第一,第二,自动复位,静音)
                     for (int i = 0; i < 16; i++)
                     {
-                        byte bData = m_ceRomDataObj.GetFlashData(TONE_SYSTEM_ADDR + i, 0, 8);
+                        byte bData = m_ceRomDataObj.GetFlashData(CEDef.CSTI_TWOTONESYSTEM_ADDR + i, 0, 8);
                         string strPrimary = "-";
                         if (((bData >> 3) & 0x01) == 1)
                         {
@@ -434,14 +425,14 @@ namespace CE99
                     for (int i = 0; i < TONE_FORMAT_LIST.Length; i++)
                     {
                         a_names.Add(TONE_FORMAT_LIST[i]);
-                        a_lines.Add(MakeLine(TONE_FORMAT_LIST[i], GetFlash(FIVETONE_TABLE_ADDR + i * 2, 0, 8).ToString(), (GetFlash(FIVETONE_TABLE_ADDR + i * 2 + 1, 0, 8) * mainScreen.FIVETONETABLE_GAP_STEP).ToString("##0.0")));
+                        a_lines.Add(MakeLine(TONE_FORMAT_LIST[i], GetFlash(CEDef.CSTI_FIVETONETABLE_ADDR + i * 2, 0, 8).ToString(), (GetFlash(CEDef.CSTI_FIVETONETABLE_ADDR + i * 2 + 1, 0, 8) * mainScreen.FIVETONETABLE_GAP_STEP).ToString("##0.0")));
                     }
                     // 用户音频 0～E（Hz、画面と同じ値）
                     for (int i = 0; i < 15; i++)
                     {
                         string strName = string.Format("音频 {0:X}", i);
                         a_names.Add(strName);
-                        a_lines.Add(MakeLine(strName, string.Format("{0} Hz", m_ceRomDataObj.Get2byteFlashData(FIVETONE_USERTONE_ADDR + i * 2, 0, 16))));
+                        a_lines.Add(MakeLine(strName, string.Format("{0} Hz", m_ceRomDataObj.Get2byteFlashData(CEDef.CSTI_5TONE_USERTONE0_ADDR + i * 2, 0, 16))));
                     }
                     break;
 
@@ -449,7 +440,7 @@ namespace CE99
                     // 编号,音频格式,监听键,频道旋钮,呼叫键,PTT键,中转代码,呼叫代码,ID代码,代码顺序,ANI码发射,自动复位,反码,峰谷比,解码代码1～5
                     for (int j = 0; j < 16; j++)
                     {
-                        iAddr = FIVETONE_SYSTEM_ADDR + 6 * j;
+                        iAddr = CEDef.CSTI_FIVETONESYSTEM_ADDR + 6 * j;
                         int iFormat = GetFlash(iAddr, 4, 4);
                         a_names.Add((j + 1).ToString());
                         a_lines.Add(MakeLine((j + 1).ToString(),
@@ -466,7 +457,7 @@ namespace CE99
                     // 号码,代码,传送,ID码,呼叫显示,静音模式,扫描,提示音音调,提示音模式,遥毙,自动发射,退出紧急报警（6:组）
                     for (int j = 0; j < 6; j++)
                     {
-                        iAddr = FIVETONE_DECODE_ADDR + 7 * j;
+                        iAddr = CEDef.CSTI_FIVETONEDECODE_ADDR + 7 * j;
                         string strCode = "";
                         string strSend = "-";
                         int iFlag = iAddr + 5;
@@ -501,7 +492,7 @@ namespace CE99
                     // 编号,代码,第一位延长,应答解码,应答提示音
                     for (int j = 0; j < 20; j++)
                     {
-                        iAddr = FIVETONE_ENCODE_ADDR + 6 * j;
+                        iAddr = CEDef.CSTI_FIVETONEENCODE_ADDR + 6 * j;
                         string strCode = "";
                         int iLen = Math.Min((int)GetFlash(iAddr, 0, 4), 8);
                         for (int i = 0; i < iLen; i++)
@@ -549,8 +540,8 @@ namespace CE99
         /// </summary>
         private string GetBandString()
         {
-            int iLow = m_ceRomDataObj.Get2byteFlashData(638, 0, 16) / 10;
-            int iHigh = m_ceRomDataObj.Get2byteFlashData(640, 0, 16) / 10;
+            int iLow = m_ceRomDataObj.Get2byteFlashData(CEDef.CSTI_HARDWARE_MINFREQUENCY_ADDR, 0, 16) / 10;
+            int iHigh = m_ceRomDataObj.Get2byteFlashData(CEDef.CSTI_HARDWARE_MAXFREQUENCY_ADDR, 0, 16) / 10;
 
             return (iLow < 300 ? "VHF" : "UHF") + "(" + iLow + "-" + iHigh + ")";
         }
