@@ -23,9 +23,9 @@ namespace CE99
         public static string GetHelpPathName()
         {
             // The help file is expected beside the executable.
-            string pNN = GetLocationPath() + @"\CE99.chm";
+            string strHelpPath = GetLocationPath() + @"\CE99.chm";
 
-            return pNN;
+            return strHelpPath;
         }
     }
 }

@@ -384,11 +384,11 @@ namespace CE99
             ushort uItem = 0x0001;
 
 			ushort uiLow = channelSettingForm.m_ceRomDataObj.GetFlashData( 6, 0, 8 );
-			ushort uipt = channelSettingForm.m_ceRomDataObj.GetFlashData( 7, 0, 8 );
+			ushort uiHigh = channelSettingForm.m_ceRomDataObj.GetFlashData( 7, 0, 8 );
 
             // Bytes 6 (low) and 7 (high) form a 16-bit mask with one bit per channel; bit 0
             // belongs to row 2 and bit 15 to row 17.
-            ushort uiBuf2 = (ushort)((uipt & 0x00ff) << 8);
+            ushort uiBuf2 = (ushort)((uiHigh & 0x00ff) << 8);
             uiBuf2 |= (ushort)(uiLow & 0x00ff);
 
 			for (i = 2; i < 18; i++)

@@ -279,32 +279,32 @@ namespace CE99
                 if ((((System.Windows.Forms.ComboBox)sender) == this.fiveToneCommonCombo4) || (((System.Windows.Forms.ComboBox)sender) == this.fiveToneCommonCombo5))
                 {
                     C1FlexGrid tFlex = this.fiveToneEncodeFlexGrid;
-                    int iii = 0;
+                    int iSel = 0;
                     if ((((System.Windows.Forms.ComboBox)sender) == this.fiveToneCommonCombo4))
-                        iii = this.fiveToneCommonCombo4.SelectedIndex;
+                        iSel = this.fiveToneCommonCombo4.SelectedIndex;
                     else
-                        iii = this.fiveToneCommonCombo5.SelectedIndex;
+                        iSel = this.fiveToneCommonCombo5.SelectedIndex;
                     // Encode grid data starts at row 2, so combo index n maps to grid row n + 2.
                     // An index of -1 (no selection) would read row 1.
-                    int jjj = iii + 2;
+                    int iRow = iSel + 2;
 
                     this.relatedItemGrid[1, 0] = "代码";
-                    if (tFlex[jjj, 1] == null)
+                    if (tFlex[iRow, 1] == null)
                         this.relatedItemGrid[1, 1] = "";
                     else
-                        this.relatedItemGrid[1, 1] = tFlex[jjj, 1].ToString();
+                        this.relatedItemGrid[1, 1] = tFlex[iRow, 1].ToString();
                     this.relatedItemGrid[2, 0] = "延长第一字符";
-                    if (!this.fiveTone_GetChecked(tFlex, jjj, 2))
+                    if (!this.fiveTone_GetChecked(tFlex, iRow, 2))
                         this.relatedItemGrid[2, 1] = "禁止";
                     else
                         this.relatedItemGrid[2, 1] = "允许";
                     this.relatedItemGrid[3, 0] = "应答解码";
-                    if (!this.fiveTone_GetChecked(tFlex, jjj, 3))
+                    if (!this.fiveTone_GetChecked(tFlex, iRow, 3))
                         this.relatedItemGrid[3, 1] = "禁止";
                     else
                         this.relatedItemGrid[3, 1] = "允许";
                     this.relatedItemGrid[4, 0] = "应答提示音";
-                    if (!this.fiveTone_GetChecked(tFlex, jjj, 4))
+                    if (!this.fiveTone_GetChecked(tFlex, iRow, 4))
                         this.relatedItemGrid[4, 1] = "禁止";
                     else
                         this.relatedItemGrid[4, 1] = "允许";
@@ -364,30 +364,30 @@ namespace CE99
             if (((System.Windows.Forms.ComboBox)sender) == this.fiveToneCommonCombo4 || ((System.Windows.Forms.ComboBox)sender) == this.fiveToneCommonCombo5)
             {
                 C1FlexGrid tFlex = this.fiveToneEncodeFlexGrid;
-                int iii = 0;
+                int iSel = 0;
                 if ((((System.Windows.Forms.ComboBox)sender) == this.fiveToneCommonCombo4))
-                    iii = this.fiveToneCommonCombo4.SelectedIndex;
+                    iSel = this.fiveToneCommonCombo4.SelectedIndex;
                 else
-                    iii = this.fiveToneCommonCombo5.SelectedIndex;
-                int jjj = iii + 2;
+                    iSel = this.fiveToneCommonCombo5.SelectedIndex;
+                int iRow = iSel + 2;
 
                 this.relatedItemGrid[1, 0] = "代码";
-                if (tFlex[jjj, 1] == null)
+                if (tFlex[iRow, 1] == null)
                     this.relatedItemGrid[1, 1] = "";
                 else
-                    this.relatedItemGrid[1, 1] = tFlex[jjj, 1].ToString();
+                    this.relatedItemGrid[1, 1] = tFlex[iRow, 1].ToString();
                 this.relatedItemGrid[2, 0] = "延长第一字符";
-                if (!this.fiveTone_GetChecked(tFlex, jjj, 2))
+                if (!this.fiveTone_GetChecked(tFlex, iRow, 2))
                     this.relatedItemGrid[2, 1] = "禁止";
                 else
                     this.relatedItemGrid[2, 1] = "允许";
                 this.relatedItemGrid[3, 0] = "应答解码";
-                if (!this.fiveTone_GetChecked(tFlex, jjj, 3))
+                if (!this.fiveTone_GetChecked(tFlex, iRow, 3))
                     this.relatedItemGrid[3, 1] = "禁止";
                 else
                     this.relatedItemGrid[3, 1] = "允许";
                 this.relatedItemGrid[4, 0] = "应答提示音";
-                if (!this.fiveTone_GetChecked(tFlex, jjj, 4))
+                if (!this.fiveTone_GetChecked(tFlex, iRow, 4))
                     this.relatedItemGrid[4, 1] = "禁止";
                 else
                     this.relatedItemGrid[4, 1] = "允许";

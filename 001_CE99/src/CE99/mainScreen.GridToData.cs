@@ -61,7 +61,7 @@ namespace CE99
                 }
             }
 
-            bool w6Fg = false;
+            bool blPriorityChecked = false;
             // The loop does not break, so if several rows are checked the last one wins. Its
             // channel index, 0 to 15, goes in the low 4 bits of byte 15, and bit 7 marks that one
             // was chosen.
@@ -71,13 +71,13 @@ namespace CE99
                 {
                     channelSettingForm.m_ceRomDataObj.SetFlashData(15, 7, 1, 1);
                     channelSettingForm.m_ceRomDataObj.SetFlashData(15, 0, 4, (byte)(i - 2));
-                    w6Fg = true;
+                    blPriorityChecked = true;
                     
                 }
             }
             // With no row checked, both the flag and the index are cleared so that a stale channel
             // is not left behind.
-            if (!w6Fg)
+            if (!blPriorityChecked)
             {
                 channelSettingForm.m_ceRomDataObj.SetFlashData(15, 7, 1, 0);
                 channelSettingForm.m_ceRomDataObj.SetFlashData(15, 0, 4, 0);

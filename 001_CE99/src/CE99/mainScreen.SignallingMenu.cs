@@ -407,10 +407,10 @@ namespace CE99
                 // twoToneObjectMaker sets m_ToneCreatFlg to true when it ends. The value held
                 // before the call is saved here and written back afterwards, so creating the
                 // window leaves the flag as it was.
-                bool m_ToneCreatFlg_porc = m_ToneCreatFlg;        //一時的にfalseに
+                bool blSavedToneCreatFlg = m_ToneCreatFlg;        //一時的にfalseに
                 m_ToneCreatFlg = false;
                 twoToneObjectMaker();
-                m_ToneCreatFlg = m_ToneCreatFlg_porc;
+                m_ToneCreatFlg = blSavedToneCreatFlg;
             }
             // m_bl2ToneFirstFlg is cleared only here, after creation. On the first open the pane
             // has just been placed in its group and is not repositioned. On later opens it is
@@ -480,10 +480,10 @@ namespace CE99
         {
             if (m_bl2ToneFirstFlg)
             {
-                bool m_ToneCreatFlg_porc = m_ToneCreatFlg;        //一時的にfalseに
+                bool blSavedToneCreatFlg = m_ToneCreatFlg;        //一時的にfalseに
                 m_ToneCreatFlg = false;
                 twoToneObjectMaker();
-                m_ToneCreatFlg = m_ToneCreatFlg_porc;
+                m_ToneCreatFlg = blSavedToneCreatFlg;
             }
             // The regrouping steps run in tab order (Table, System, Parameter, Encode), and
             // System's own regrouping sits in its place in that order.
@@ -545,10 +545,10 @@ namespace CE99
         {
             if (m_bl2ToneFirstFlg)      //一度もウインドウを開いていない場合
             {
-                bool m_ToneCreatFlg_porc = m_ToneCreatFlg;        //falseにして飛ばす
+                bool blSavedToneCreatFlg = m_ToneCreatFlg;        //falseにして飛ばす
                 m_ToneCreatFlg = false;
                 twoToneObjectMaker();
-                m_ToneCreatFlg = m_ToneCreatFlg_porc;
+                m_ToneCreatFlg = blSavedToneCreatFlg;
             }
             if (!dcp2ToneTable.IsVisible)
             {
@@ -583,10 +583,10 @@ namespace CE99
         {
             if (m_bl2ToneFirstFlg)
             {
-                bool m_ToneCreatFlg_porc = m_ToneCreatFlg;
+                bool blSavedToneCreatFlg = m_ToneCreatFlg;
                 m_ToneCreatFlg = false;
                 twoToneObjectMaker();
-                m_ToneCreatFlg = m_ToneCreatFlg_porc;
+                m_ToneCreatFlg = blSavedToneCreatFlg;
             }
             if (!dcp2ToneTable.IsVisible)
             {
