@@ -511,11 +511,11 @@ namespace CE99
                         {
                             // In mic gain mode, the stored frequency value from 749 is resent
                             // unchanged and the slider value goes in the third argument.
-                            blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(749, 0, 8), 0, (byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum));
+                            blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(749, 0, 8), 0, (byte)alignmentValue());
                         }
                         else
                         {
-                            blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest((byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum), 0, 0);
+                            blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest((byte)alignmentValue(), 0, 0);
                         }
 
                         if (blRetryCheck == true)
@@ -647,15 +647,15 @@ namespace CE99
             {
                 if (this.Text == "麦克灵敏度")
                 {
-                    blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(749, 0, 8), 0, (byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum));
+                    blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest(m_ceRomDataObj.GetFlashData(749, 0, 8), 0, (byte)alignmentValue());
                 }
                 else if (this.Text == "频率校准")
                 {
-                    blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest((byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum), 0, 0);
+                    blRetryCheck = m_ceComCommandObj.FrequencyAlignChangeRequest((byte)alignmentValue(), 0, 0);
                 }
                 if (blRetryCheck == true)
                 {
-                    freqAlignmentUpDownList.Value = Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum);
+                    freqAlignmentUpDownList.Value = alignmentValue();
                     freqAlignmentUpDownList.Refresh();
                 }
             }
@@ -784,7 +784,7 @@ namespace CE99
         /// <param name="e"></param>
         private void freqNumericUpDown_Leave(object sender, EventArgs e)
         {
-            int iSlideValue = freqAlingmentSlideBar.Value;
+            int iSlideValue = alignmentValue();
             int iNumericValue = (int)freqAlignmentUpDownList.Value;
 
             // Text can differ from Value while a typed entry is uncommitted, so the shown text is
@@ -796,10 +796,19 @@ namespace CE99
 
             if (iSlideValue != iNumericValue)
             {
-                freqAlignmentUpDownList.Value = Math.Min(iSlideValue, (int)freqAlignmentUpDownList.Maximum);
+                freqAlignmentUpDownList.Value = iSlideValue;
             }
         }
         #endregion　コントロールにて発生するイベント処理機能の終了　#
+
+        /// <summary>
+        /// The slider's value as the box shows it: above the box's 255 the slider is parked at 256,
+        /// and 255 is what is sent and stored.
+        /// </summary>
+        private int alignmentValue()
+        {
+            return Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum);
+        }
 
         #region 通信コマンドが成功するまで前後で３回ずつ試行する処理
         /// <summary>
@@ -886,7 +895,7 @@ namespace CE99
 
             m_blCancelFlg = false;
 
-            ucSrcData = (byte)Math.Min(freqAlingmentSlideBar.Value, (int)freqAlignmentUpDownList.Maximum);
+            ucSrcData = (byte)alignmentValue();
             ucSnedData[0] = ucSrcData;
 
             if (this.Text == "频率校准")

@@ -1056,11 +1056,11 @@ namespace CE99
         /// </summary>
         private void commonTab_helpread_thr()
         {
-            //Get the name of the selected tab.
-            this.Invoke(new UseControl(delegate() { tab_txt = commonTab.SelectedTab.Text; }));
+            //Get the name of the selected tab, and show its help page.
+            this.Invoke(new UseControl(delegate() {
+            tab_txt = commonTab.SelectedTab.Text;
 
             //In the case of [Hardware] tab
-            this.Invoke(new UseControl(delegate() {
             if (tab_txt == "硬件 ")
             {
                 // The tab text is matched as an exact string, including its trailing space. If a
