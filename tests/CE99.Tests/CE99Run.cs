@@ -59,15 +59,22 @@ namespace CE99.Tests
 			return new mainScreen(a_blArg);
 		}
 
-		// Hidden first, so that the window's watch thread ends once its pending Invoke has run, then disposed.
-		public static void DisposeMain(mainScreen a_main)
+		// Half a second of the message loop, in which the main window's watch thread sees the last change
+		// and its pending Invoke runs.
+		public static void LetWatchThreadRun()
 		{
-			a_main.Hide();
 			for (int i = 0; i < 5; i++)
 			{
 				Application.DoEvents();
 				Thread.Sleep(100);
 			}
+		}
+
+		// Hidden first, so that the window's watch thread ends, then disposed.
+		public static void DisposeMain(mainScreen a_main)
+		{
+			a_main.Hide();
+			LetWatchThreadRun();
 			a_main.Dispose();
 		}
 

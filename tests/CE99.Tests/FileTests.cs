@@ -202,11 +202,7 @@ namespace CE99.Tests
 			Item(a_main, "saveToolStripMenuItem").PerformClick();
 			Note("title", a_main.Text);
 			// The window's watch thread shows the edited column's items before the window closes.
-			for (int i = 0; i < 5; i++)
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(100);
-			}
+			LetWatchThreadRun();
 			a_main.Close();
 		}
 

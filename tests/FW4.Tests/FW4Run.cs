@@ -78,13 +78,15 @@ static class FW4Run
 	}
 
 	/// <summary>
-	/// While a_act runs, answers FW4's file dialogs with a_fileName and closes its message boxes;
-	/// returns the captions of the message boxes shown. Mono's file dialog is a form of its own, whose
-	/// name box and Open/Save button are private fields of the dialog.
+	/// While a_act runs, answers FW4's file dialogs with a_fileName and closes its message boxes, each
+	/// once and on the thread that shows it (FW4's write worker shows some); returns the captions of the
+	/// message boxes shown. Mono's file dialog is a form of its own, whose name box and Open/Save button
+	/// are private fields of the dialog.
 	/// </summary>
 	public static List<string> Answering(string a_fileName, Action a_act)
 	{
 		var captions = new List<string>();
+		var answered = new HashSet<Form>();
 		var timer = new Timer { Interval = 100 };
 		timer.Tick += delegate
 		{
@@ -96,10 +98,10 @@ static class FW4Run
 					((ComboBox)Field(dialog, "fileNameComboBox")).Text = a_fileName;
 					((Button)Field(dialog, "openSaveButton")).PerformClick();
 				}
-				else if (f.GetType().Name == "MessageBoxForm")
+				else if (f.GetType().Name == "MessageBoxForm" && answered.Add(f))
 				{
 					captions.Add(f.Text);
-					f.Close();
+					f.BeginInvoke((MethodInvoker)f.Close);
 				}
 			}
 		};

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -77,28 +76,16 @@ public class FirmwareWriteTests
 		using (var form = FW4Run.Start())
 		{
 			File.Delete(hex);
-			var shown = new List<string>();
-			var answered = new HashSet<Form>();
-			var timer = new System.Windows.Forms.Timer { Interval = 100 };
-			timer.Tick += delegate
+			var shown = FW4Run.Answering(null, () =>
 			{
-				// FW4's worker shows these boxes, so each is closed on its own thread.
-				foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-					if (f.GetType().Name == "MessageBoxForm" && answered.Add(f))
-					{
-						shown.Add(f.Text);
-						f.BeginInvoke((MethodInvoker)f.Close);
-					}
-			};
-			timer.Start();
-			FW4Run.Control<Button>(form, "Write_Button").PerformClick();
-			Thread worker = (Thread)typeof(FirmWrite_mainScreen).GetField("pressTimerThread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-			for (int i = 0; i < 300 && worker.IsAlive; i++)
-			{
-				Application.DoEvents();
-				Thread.Sleep(50);
-			}
-			timer.Dispose();
+				FW4Run.Control<Button>(form, "Write_Button").PerformClick();
+				Thread worker = (Thread)typeof(FirmWrite_mainScreen).GetField("pressTimerThread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+				for (int i = 0; i < 300 && worker.IsAlive; i++)
+				{
+					Application.DoEvents();
+					Thread.Sleep(50);
+				}
+			});
 			radio.Kill();
 
 			Assert.Equal(new[] { Resources.STR_FILE_OPEN }, shown.ToArray());
