@@ -195,7 +195,7 @@ namespace CE99.Tests
 			Assert.Equal(new byte[] { 0x12, 0xAB, 0x34 }, new[] { Rom.GetFlashData(765, 0, 8), Rom.GetFlashData(766, 0, 8), Rom.GetFlashData(767, 0, 8) });
 		}
 
-		// Typing takes hex digits only (a-f become A-F); on leaving, anything but six digits is refused.
+		// Typing takes hex digits only (a-f become A-F); on leaving or Enter, anything but six digits is refused.
 		[Fact]
 		public void PasswordTakesSixHexDigits()
 		{
@@ -214,6 +214,10 @@ namespace CE99.Tests
 			txtPassword.Text = "1G2345";
 			Call("password_MouseLeave", txtPassword, EventArgs.Empty);
 			Assert.Equal("000000", txtPassword.Text);
+			// Enter checks in the same way.
+			txtPassword.Text = "12AB";
+			Assert.Equal(new[] { "请输入6位" }, Messages(() => Call("passwordText1_KeyDown", txtPassword, new KeyEventArgs(Keys.Enter))));
+			Assert.Equal("12AB00", txtPassword.Text);
 		}
 
 		private byte[] Bytes(int a_iAddr, int a_iCount)

@@ -97,11 +97,11 @@ namespace  CE99
 
 		private void passwordText1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// Enter (key value 13) copies the text into m_strPassword without the hex and length
-			// checks in password_MouseLeave. Those checks run only when the mouse leaves.
+			// Enter (key value 13) runs the hex and length checks of password_MouseLeave (also
+			// wired to Leave), which copy only six-character text into m_strPassword.
 			if(e.KeyValue ==13)
 			{
-				m_strPassword=this .passwordText1.Text;
+				password_MouseLeave(sender, e);
 			}
 			else if(e.KeyCode ==System.Windows.Forms.Keys.F1)
 			{
