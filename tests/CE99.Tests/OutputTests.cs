@@ -43,15 +43,15 @@ namespace CE99.Tests
 
 		private static string[] ExportCsv(byte a_bFirm)
 		{
-			return ((string)Run(a_bFirm, WatchExport, "csv")[0]).Split(new string[] { "\r\n" }, StringSplitOptions.None);
+			return ((string)Run(a_bFirm, WatchExport, new[] { "csv" })[0]).Split(new string[] { "\r\n" }, StringSplitOptions.None);
 		}
 
-		private static object[] Run(byte a_bFirm, CrossAppDomainDelegate a_watch, params string[] a_strResults)
+		private static object[] Run(byte a_bFirm, CrossAppDomainDelegate a_watch, string[] a_strResults, params object[] a_data)
 		{
 			string strFile = WriteFile(a_bFirm);
 			try
 			{
-				AppDomain domain = CE99Run.Domain(a_watch, "file", strFile);
+				AppDomain domain = CE99Run.Domain(a_watch, new object[] { "file", strFile }.Concat(a_data).ToArray());
 				try
 				{
 					return a_strResults.Select(s => domain.GetData(s)).ToArray();
@@ -113,7 +113,9 @@ namespace CE99.Tests
 		}
 
 		// Runs in the CE99 domain: opens the file, clicks Print Preview, counts the pages the preview draws,
-		// closes the preview and then the main window. The channel page's text is handed back.
+		// closes the preview and then the main window. The channel page's text is handed back. A "page" noted
+		// in the domain is chosen in the print dialog as the range from it to it, and a "bottom" margin is
+		// set on the page as the page setup dialog does.
 		private static void WatchPreview()
 		{
 			Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e)
@@ -127,6 +129,14 @@ namespace CE99.Tests
 				if (dialog != null && AppDomain.CurrentDomain.GetData("ok") == null)
 				{
 					AppDomain.CurrentDomain.SetData("ok", true);
+					string strPage = (string)AppDomain.CurrentDomain.GetData("page");
+					if (strPage != null)
+					{
+						PrintDialog pdSet = (PrintDialog)typeof(CEPrintOut).GetField("m_pdSet", bf).GetValue(Application.OpenForms.OfType<mainScreen>().First().m_printout);
+						((RadioButton)typeof(PrintDialog).GetField("radio_pages", bf).GetValue(pdSet)).Checked = true;
+						((TextBox)typeof(PrintDialog).GetField("txtFrom", bf).GetValue(pdSet)).Text = strPage;
+						((TextBox)typeof(PrintDialog).GetField("txtTo", bf).GetValue(pdSet)).Text = strPage;
+					}
 					Button ok = (Button)dialog.AcceptButton;
 					ok.BeginInvoke((MethodInvoker)ok.PerformClick);
 					return;
@@ -161,6 +171,10 @@ namespace CE99.Tests
 					AppDomain.CurrentDomain.SetData("channels", typeof(CEPrintOut).GetField("m_drawChText", bf).GetValue(main.m_printout));
 					AppDomain.CurrentDomain.SetData("preview", AppDomain.CurrentDomain.GetData("pages"));
 					// Then Print in the same session: its dialog is answered OK below, and the job goes to the PDF printer.
+					if (AppDomain.CurrentDomain.GetData("bottom") != null)
+					{
+						pd.DefaultPageSettings.Margins.Bottom = (int)AppDomain.CurrentDomain.GetData("bottom");
+					}
 					typeof(mainScreen).GetMethod("printToolStripMenuItem_Click", bf).Invoke(main, new object[] { main, EventArgs.Empty });
 				}
 				catch (Exception ex)
@@ -231,7 +245,7 @@ namespace CE99.Tests
 		{
 			string strDir = Path.Combine(CE99Run.Out, "PDF");
 			string[] strOld = Directory.Exists(strDir) ? Directory.GetFiles(strDir, "*.pdf") : new string[0];
-			object[] result = Run(0x01, WatchPreview, "preview", "channels");
+			object[] result = Run(0x01, WatchPreview, new[] { "preview", "channels" });
 			string[] channels = ((string)result[1]).Split('\n').Where(s => System.Text.RegularExpressions.Regex.IsMatch(s, "^ +[0-9]+ ")).ToArray();
 
 			Assert.Equal(3, result[0]);
@@ -241,6 +255,38 @@ namespace CE99.Tests
 			string strPrinted = PrintedText(strOld);
 			Assert.Matches("(?m)^ *1-+ +W5 ", strPrinted);
 			Assert.Matches("(?m)^ *3-+ +W5 ", strPrinted);
+		}
+
+		// The pages chosen in the print dialog: page 2 alone is the signalling menu, which fits in one column.
+		[Fact]
+		public void PrintOfPageTwoHoldsTheSignallingMenuOnly()
+		{
+			string strPrinted = Printed("2", null);
+
+			Assert.Contains("*****信令 菜单*****", strPrinted);
+			Assert.DoesNotContain("*****设置 菜单*****", strPrinted);
+			Assert.DoesNotContain("*****频道 设置*****", strPrinted);
+		}
+
+		// Page 3 with a bottom margin that leaves room for the channel title and the first lines of the head
+		// only: the channels go on over the next pages.
+		[Fact]
+		public void PrintOfTheChannelPageOnAShortPageHoldsEveryChannel()
+		{
+			string strPrinted = Printed("3", 950);
+
+			Assert.DoesNotContain("*****设置 菜单*****", strPrinted);
+			Assert.Contains("*****频道 设置*****", strPrinted);
+			Assert.Matches("(?m)^ *1-+ +W5 ", strPrinted);
+			Assert.Matches("(?m)^ *3-+ +W5 ", strPrinted);
+		}
+
+		private static string Printed(string a_strPage, object a_bottom)
+		{
+			string strDir = Path.Combine(CE99Run.Out, "PDF");
+			string[] strOld = Directory.Exists(strDir) ? Directory.GetFiles(strDir, "*.pdf") : new string[0];
+			Run(0x01, WatchPreview, new string[0], "page", a_strPage, "bottom", a_bottom);
+			return PrintedText(strOld);
 		}
 
 		[Fact]

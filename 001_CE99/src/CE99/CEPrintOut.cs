@@ -419,15 +419,14 @@ namespace CE99
                         m_sigPrint = true;
                     }
                     e.HasMorePages = true;
-                    // With a page range, stopping when ToPage equals this section's page number
-                    // ends the job. This only applies in the branch where the section overran the
-                    // first column.
-                    if (m_pd.PrinterSettings.PrintRange == PrintRange.SomePages)
+                }
+                // With a page range, stopping when ToPage equals this section's page number
+                // ends the job, whether or not the section overran the first column.
+                if (m_pd.PrinterSettings.PrintRange == PrintRange.SomePages)
+                {
+                    if (m_pd.PrinterSettings.ToPage == 1)
                     {
-                        if (m_pd.PrinterSettings.ToPage == 1)
-                        {
-                            e.HasMorePages = false;
-                        }
+                        e.HasMorePages = false;
                     }
                 }
             }
@@ -470,12 +469,12 @@ namespace CE99
                         }
                     }
                     e.HasMorePages = true;
-                    if (m_pd.PrinterSettings.PrintRange == PrintRange.SomePages)
+                }
+                if (m_pd.PrinterSettings.PrintRange == PrintRange.SomePages)
+                {
+                    if (m_pd.PrinterSettings.ToPage == 2)
                     {
-                        if (m_pd.PrinterSettings.ToPage == 2)
-                        {
-                            e.HasMorePages = false;
-                        }
+                        e.HasMorePages = false;
                     }
                 }
             }
@@ -513,12 +512,12 @@ namespace CE99
                         }
                     }
                     e.HasMorePages = true;
-                    if (m_pd.PrinterSettings.PrintRange == PrintRange.SomePages)
+                }
+                if (m_pd.PrinterSettings.PrintRange == PrintRange.SomePages)
+                {
+                    if (m_pd.PrinterSettings.ToPage == 3)
                     {
-                        if (m_pd.PrinterSettings.ToPage == 3)
-                        {
-                            e.HasMorePages = false;
-                        }
+                        e.HasMorePages = false;
                     }
                 }
             }
@@ -542,21 +541,21 @@ namespace CE99
                         m_chPrint = true;
                     }
                     e.HasMorePages = true;
-                    if (m_pd.PrinterSettings.PrintRange == PrintRange.SomePages)
+                }
+                if (m_pd.PrinterSettings.PrintRange == PrintRange.SomePages)
+                {
+                    if (m_pd.PrinterSettings.ToPage == 4)
                     {
-                        if (m_pd.PrinterSettings.ToPage == 4)
-                        {
-                            e.HasMorePages = false;
-                        }
+                        e.HasMorePages = false;
                     }
                 }
             }
             else
             {
-                // The channel section is the last page: all flags are reset afterward so the next
-                // preview or print starts from settings again. Its return value goes into
-                // m_drawPos, not m_drawChPos.
-                m_drawPos = textPrintDraw_output(sender, e, x, y, m_drawChText, m_drawChPos);
+                // The channel section comes last: once it is finished, all flags are reset so the
+                // next preview or print starts from settings again; channels left over go on to
+                // the next page.
+                m_drawChPos = textPrintDraw_output(sender, e, x, y, m_drawChText, m_drawChPos);
                 Pen p = new Pen(Color.Black,1f);
                 p.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                 // A dashed rule is drawn four text lines below the second-column start, after the
@@ -566,11 +565,14 @@ namespace CE99
                 p.Dispose();
             
 
-                e.HasMorePages = false;
-                m_sigPrint = false;
-                m_chPrint = false;
-                m_sig5Print = false;
-                m_sig5Print2 = false;
+                e.HasMorePages = (m_drawChPos != 0);
+                if (m_drawChPos == 0)
+                {
+                    m_sigPrint = false;
+                    m_chPrint = false;
+                    m_sig5Print = false;
+                    m_sig5Print2 = false;
+                }
             }
             // Logo sits 65 units in from the bottom-right page corner. The resource image is
             // disposed after each page, so it is fetched again on every page.
@@ -662,6 +664,12 @@ namespace CE99
             {
                 return false;
             }
+            // The print dialog comes first, so that the page range chosen in it sets the skipped
+            // sections below.
+            if (!plv && m_pdSet.ShowDialog() != DialogResult.OK)
+            {
+                return true;
+            }
 
             // Positions and flags are cleared before each run so an interrupted or earlier preview
             // does not resume midway.
@@ -741,12 +749,9 @@ namespace CE99
             }
             else
             {
-                if (m_pdSet.ShowDialog() == DialogResult.OK)
-                {
-                    // Mono's preview leaves its own controller on the shared m_pd; print to the printer again.
-                    m_pd.PrintController = new StandardPrintController();
-                    m_pd.Print();
-                }
+                // Mono's preview leaves its own controller on the shared m_pd; print to the printer again.
+                m_pd.PrintController = new StandardPrintController();
+                m_pd.Print();
             }
             return true;
         }
