@@ -209,14 +209,20 @@ namespace CE99.Tests
 			Assert.DoesNotContain("[5音通用]", lines);
 		}
 
+		// The PDFs that the PDF printer has written into out/PDF so far.
+		private static string[] Pdfs()
+		{
+			string strDir = Path.Combine(CE99Run.Out, "PDF");
+			return Directory.Exists(strDir) ? Directory.GetFiles(strDir, "*.pdf") : new string[0];
+		}
+
 		// The PDF printer's text of the newest PDF in out/PDF that is not in a_strOld, once its print job is done.
 		private static string PrintedText(string[] a_strOld)
 		{
-			string strDir = Path.Combine(CE99Run.Out, "PDF");
 			for (int i = 0; i < 60; i++)
 			{
 				System.Threading.Thread.Sleep(500);
-				string strPdf = Directory.Exists(strDir) ? Directory.GetFiles(strDir, "*.pdf").Except(a_strOld).FirstOrDefault() : null;
+				string strPdf = Pdfs().Except(a_strOld).FirstOrDefault();
 				if (strPdf != null && Output("lpstat", "-o") == "")
 				{
 					return Output("pdftotext", "-layout \"" + strPdf + "\" -");
@@ -243,8 +249,7 @@ namespace CE99.Tests
 		[Fact]
 		public void PreviewDrawsThreePagesAndPrintAfterItGivesThePdf()
 		{
-			string strDir = Path.Combine(CE99Run.Out, "PDF");
-			string[] strOld = Directory.Exists(strDir) ? Directory.GetFiles(strDir, "*.pdf") : new string[0];
+			string[] strOld = Pdfs();
 			object[] result = Run(0x01, WatchPreview, new[] { "preview", "channels" });
 			string[] channels = ((string)result[1]).Split('\n').Where(s => System.Text.RegularExpressions.Regex.IsMatch(s, "^ +[0-9]+ ")).ToArray();
 
@@ -283,8 +288,7 @@ namespace CE99.Tests
 
 		private static string Printed(string a_strPage, object a_bottom)
 		{
-			string strDir = Path.Combine(CE99Run.Out, "PDF");
-			string[] strOld = Directory.Exists(strDir) ? Directory.GetFiles(strDir, "*.pdf") : new string[0];
+			string[] strOld = Pdfs();
 			Run(0x01, WatchPreview, new string[0], "page", a_strPage, "bottom", a_bottom);
 			return PrintedText(strOld);
 		}
